@@ -287,7 +287,7 @@ namespace QuasaRio
             {
                 // Checks whether the key ends with "(?)". Those keys get no model number and are
                 // not marked as included, so every such element exports its own solid.
-                if (sIncKey.LastIndexOf("(?)") != sIncKey.Length - 4)
+                if (sIncKey.LastIndexOf("(?)") != sIncKey.Length - 3)
                 {
                     // Model numbers are handed out in order of first appearance, and each distinct
                     // key is stored exactly once.

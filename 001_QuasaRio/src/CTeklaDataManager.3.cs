@@ -5,12 +5,10 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Linq;
 using System.Windows;
-using PWSData;
 using System.Drawing;
 // Tekla Open API
 
 using Tekla.Structures.Model;
-using Tekla.Structures.Model.UI;
 using Tekla.Structures.Geometry3d;
 
 namespace QuasaRio

@@ -30,7 +30,7 @@ namespace QuasaRio
         private CTAttrNames m_TAttrNames = new CTAttrNames();
 
         //导出类
-        private DataExport m_DataExport = new DataExport();
+        private DataExport Export = new DataExport();
 
         public IList<TeklaDataExport.CSolid> m_solid = new List<TeklaDataExport.CSolid>();
 
@@ -63,6 +63,7 @@ namespace QuasaRio
 
         //构件异常信息
         private Dictionary<string, List<string>> m_mapExceptionInfo = new Dictionary<string, List<string>>();
+        public Dictionary<string, List<string>> MapExceptionIInfo { get { return m_mapExceptionInfo; } }
 
         public IList<int> m_listBoltGroupID = new List<int>();
 
@@ -540,6 +541,52 @@ namespace QuasaRio
 
             return sComType;
 
+        }
+
+        //获得构件类型名称, 构件取主零件的类型
+        private string GetCompType(ModelObject TSOb)
+        {
+            Assembly tsAssembly = TSOb as Assembly;
+            if (null != tsAssembly)
+            {
+                return GetCompType(tsAssembly.GetMainPart());
+            }
+            if (TSOb is BoltGroup)
+            {
+                return "螺栓";
+            }
+            if (TSOb is Reinforcement)
+            {
+                return "钢筋";
+            }
+
+            string sDaType = (null == TSOb) ? "" : GetMaterialType(TSOb);
+            Beam tsBeam = TSOb as Beam;
+            ContourPlate tsPlate = TSOb as ContourPlate;
+            if ("钢结构" == sDaType)
+            {
+                if (null != tsBeam && Beam.BeamTypeEnum.BEAM == tsBeam.Type) return "钢梁";
+                if (null != tsBeam && Beam.BeamTypeEnum.COLUMN == tsBeam.Type) return "钢柱";
+                if (null != tsPlate && ContourPlate.ContourPlateTypeEnum.PLATE == tsPlate.Type) return "钢板";
+            }
+            else if ("混凝土" == sDaType)
+            {
+                if (null != tsBeam && Beam.BeamTypeEnum.BEAM == tsBeam.Type) return "混凝土梁";
+                if (null != tsBeam && Beam.BeamTypeEnum.COLUMN == tsBeam.Type) return "混凝土柱";
+                if (null != tsBeam && Beam.BeamTypeEnum.PANEL == tsBeam.Type) return "混凝土嵌板";
+                if (null != tsBeam && Beam.BeamTypeEnum.STRIP_FOOTING == tsBeam.Type) return "条形基础";
+                if (null != tsBeam && Beam.BeamTypeEnum.PAD_FOOTING == tsBeam.Type) return "填充基础";
+                if (null != tsPlate && ContourPlate.ContourPlateTypeEnum.SLAB == tsPlate.Type) return "混凝土板";
+            }
+            return "其它";
+        }
+
+        //获得零件名称
+        private string GetPartName(ModelObject TSOb)
+        {
+            string sName = "";
+            TSOb.GetReportProperty("NAME", ref sName);
+            return sName;
         }
 
         private string GetIncludeKey(ModelObject TSOb)

@@ -47,6 +47,19 @@ namespace TeklaDataExport {
         }
         #endregion
 
+        //释放资源
+        private void ReleaseResources(){
+            m_mapIncludeGeo?.Clear();
+            m_listDaLeis?.Clear();
+            m_dicXiaoLeis?.Clear();
+            unsafe{
+                m_pVisualMesh = null;
+                m_pLbgBlockSaver = null;
+                m_pOutStream = null;
+                m_pCompCompGeoAry = null;
+            }
+        }
+
         /// <summary>
         /// Creates the instance on the first call and returns that same object until
         /// ReleaseInstancePtr runs.

@@ -53,6 +53,23 @@ namespace UtilityTool
             OutputMessage(value);
         }
 
+        //开始日志, 重新建立文件
+        private void BeginLog()
+        {
+            using (FileStream fs = File.Create(m_strFileName))
+            {
+            }
+        }
+
+        //输出日志信息
+        private void OutputMessage(string value)
+        {
+            using (FileStream fs = new FileStream(m_strFileName, FileMode.OpenOrCreate, FileAccess.Write))
+            {
+                AddText(fs, value);
+            }
+        }
+
         //在文件末尾加入 日志信息
         private void AddText(FileStream fs, string value)
         {
