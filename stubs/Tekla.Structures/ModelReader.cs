@@ -62,7 +62,7 @@
 //                              Points a point list (Shape.Points), BendingRadiuses a number list.
 // Any other element is an error (FormatException).
 //
-// Example (example-model.xml beside this file): a grid with two vertical and two horizontal
+// Example: a grid with two vertical and two horizontal
 // planes, a steel assembly whose beam main part is bolted to a plate secondary, and a concrete
 // assembly whose column holds a rebar group.
 //
