@@ -242,45 +242,35 @@ internal partial class Module1
 
     internal static unsafe int CopyFileW(char* lpExistingFileName, char* lpNewFileName, int bFailIfExists)
     {
-        try
-        {
-            File.Copy(new string(lpExistingFileName), new string(lpNewFileName), bFailIfExists == 0);
-            return 1;
-        }
-        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
-        {
-            return 0;
-        }
+        string source = new string(lpExistingFileName);
+        string target = new string(lpNewFileName);
+        return Win32FileCall(true, () => File.Copy(source, target, bFailIfExists == 0));
     }
 
     internal static unsafe int DeleteFileW(char* lpFileName)
     {
         string path = new string(lpFileName);
-        if (!File.Exists(path))
-        {
-            return 0;
-        }
-        try
-        {
-            File.Delete(path);
-            return 1;
-        }
-        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
-        {
-            return 0;
-        }
+        return Win32FileCall(File.Exists(path), () => File.Delete(path));
     }
 
     internal static unsafe int CreateDirectoryW(char* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes)
     {
         string path = new string(lpPathName);
-        if (Directory.Exists(path))
+        return Win32FileCall(!Directory.Exists(path), () => Directory.CreateDirectory(path));
+    }
+
+    /// <summary>
+    /// 1 when the call may run and succeeds, else 0, as the Win32 file calls answer.
+    /// </summary>
+    private static int Win32FileCall(bool bMayRun, Action call)
+    {
+        if (!bMayRun)
         {
             return 0;
         }
         try
         {
-            Directory.CreateDirectory(path);
+            call();
             return 1;
         }
         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)

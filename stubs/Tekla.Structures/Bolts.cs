@@ -69,9 +69,9 @@ namespace Tekla.Structures.Model
     }
 
     /// <summary>
-    /// Bolts on a grid of X and Y distances.
+    /// A bolt group laid out by X and Y distances.
     /// </summary>
-    public class BoltArray : BoltGroup
+    public abstract class BoltDistGroup : BoltGroup
     {
         internal List<double> m_listDistX = new List<double>();
         internal List<double> m_listDistY = new List<double>();
@@ -98,32 +98,17 @@ namespace Tekla.Structures.Model
     }
 
     /// <summary>
+    /// Bolts on a grid of X and Y distances.
+    /// </summary>
+    public class BoltArray : BoltDistGroup
+    {
+    }
+
+    /// <summary>
     /// Bolts at listed X and Y coordinates.
     /// </summary>
-    public class BoltXYList : BoltGroup
+    public class BoltXYList : BoltDistGroup
     {
-        internal List<double> m_listDistX = new List<double>();
-        internal List<double> m_listDistY = new List<double>();
-
-        public double GetBoltDistX(int iIndex)
-        {
-            return m_listDistX[iIndex];
-        }
-
-        public int GetBoltDistXCount()
-        {
-            return m_listDistX.Count;
-        }
-
-        public double GetBoltDistY(int iIndex)
-        {
-            return m_listDistY[iIndex];
-        }
-
-        public int GetBoltDistYCount()
-        {
-            return m_listDistY.Count;
-        }
     }
 
     /// <summary>

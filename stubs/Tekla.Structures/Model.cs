@@ -141,33 +141,10 @@ namespace Tekla.Structures.Model
         }
     }
 
-    public class ModelObjectEnumerator
+    public class ModelObjectEnumerator : ListEnumerator<ModelObject>
     {
-        private readonly IList<ModelObject> m_listObjects;
-        private int m_iIndex = -1;
-
-        internal ModelObjectEnumerator(IList<ModelObject> listObjects)
+        internal ModelObjectEnumerator(IList<ModelObject> listObjects) : base(listObjects)
         {
-            m_listObjects = listObjects;
-        }
-
-        public ModelObject Current
-        {
-            get { return (0 <= m_iIndex && m_iIndex < m_listObjects.Count) ? m_listObjects[m_iIndex] : null; }
-        }
-
-        public bool MoveNext()
-        {
-            if (m_iIndex < m_listObjects.Count)
-            {
-                m_iIndex++;
-            }
-            return m_iIndex < m_listObjects.Count;
-        }
-
-        public void Reset()
-        {
-            m_iIndex = -1;
         }
     }
 
@@ -189,44 +166,32 @@ namespace Tekla.Structures.Model
         public Identifier Identifier { get; set; } = new Identifier();
 
         /// <summary>
-        /// A string report property; false, leaving sValue unchanged, when absent or of another type.
+        /// A report property of that type; false, leaving the value unchanged, when absent or of
+        /// another type.
         /// </summary>
         public bool GetReportProperty(string sName, ref string sValue)
         {
-            string sFound;
-            if (!m_dicStrings.TryGetValue(sName, out sFound))
-            {
-                return false;
-            }
-            sValue = sFound;
-            return true;
+            return GetReportProperty(m_dicStrings, sName, ref sValue);
         }
 
-        /// <summary>
-        /// An int report property; false, leaving iValue unchanged, when absent or of another type.
-        /// </summary>
         public bool GetReportProperty(string sName, ref int iValue)
         {
-            int iFound;
-            if (!m_dicInts.TryGetValue(sName, out iFound))
-            {
-                return false;
-            }
-            iValue = iFound;
-            return true;
+            return GetReportProperty(m_dicInts, sName, ref iValue);
         }
 
-        /// <summary>
-        /// A double report property; false, leaving dValue unchanged, when absent or of another type.
-        /// </summary>
         public bool GetReportProperty(string sName, ref double dValue)
         {
-            double dFound;
-            if (!m_dicDoubles.TryGetValue(sName, out dFound))
+            return GetReportProperty(m_dicDoubles, sName, ref dValue);
+        }
+
+        private static bool GetReportProperty<T>(Dictionary<string, T> dicValues, string sName, ref T value)
+        {
+            T found;
+            if (!dicValues.TryGetValue(sName, out found))
             {
                 return false;
             }
-            dValue = dFound;
+            value = found;
             return true;
         }
 

@@ -551,18 +551,12 @@ namespace Tekla.Structures.Model
             boltGroup.ConnectAssemblies = ReadBool(element, "ConnectAssemblies");
             boltGroup.BoltPositions = new ArrayList(ReadPoints((string)element.Attribute("BoltPositions") ?? ""));
 
-            BoltArray boltArray = boltGroup as BoltArray;
-            BoltXYList boltXYList = boltGroup as BoltXYList;
+            BoltDistGroup boltDistGroup = boltGroup as BoltDistGroup;
             BoltCircle boltCircle = boltGroup as BoltCircle;
-            if (null != boltArray)
+            if (null != boltDistGroup)
             {
-                boltArray.m_listDistX = ReadNumbers((string)element.Attribute("DistX") ?? "");
-                boltArray.m_listDistY = ReadNumbers((string)element.Attribute("DistY") ?? "");
-            }
-            else if (null != boltXYList)
-            {
-                boltXYList.m_listDistX = ReadNumbers((string)element.Attribute("DistX") ?? "");
-                boltXYList.m_listDistY = ReadNumbers((string)element.Attribute("DistY") ?? "");
+                boltDistGroup.m_listDistX = ReadNumbers((string)element.Attribute("DistX") ?? "");
+                boltDistGroup.m_listDistY = ReadNumbers((string)element.Attribute("DistY") ?? "");
             }
             else if (null != boltCircle)
             {

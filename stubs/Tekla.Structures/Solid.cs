@@ -43,93 +43,24 @@ namespace Tekla.Structures.Solid
         }
     }
 
-    public class FaceEnumerator
+    public class FaceEnumerator : ListEnumerator<Face>
     {
-        private readonly IList<Face> m_listFaces;
-        private int m_iIndex = -1;
-
-        internal FaceEnumerator(IList<Face> listFaces)
+        internal FaceEnumerator(IList<Face> listFaces) : base(listFaces)
         {
-            m_listFaces = listFaces;
-        }
-
-        public Face Current
-        {
-            get { return (0 <= m_iIndex && m_iIndex < m_listFaces.Count) ? m_listFaces[m_iIndex] : null; }
-        }
-
-        public bool MoveNext()
-        {
-            if (m_iIndex < m_listFaces.Count)
-            {
-                m_iIndex++;
-            }
-            return m_iIndex < m_listFaces.Count;
-        }
-
-        public void Reset()
-        {
-            m_iIndex = -1;
         }
     }
 
-    public class LoopEnumerator
+    public class LoopEnumerator : ListEnumerator<Loop>
     {
-        private readonly IList<Loop> m_listLoops;
-        private int m_iIndex = -1;
-
-        internal LoopEnumerator(IList<Loop> listLoops)
+        internal LoopEnumerator(IList<Loop> listLoops) : base(listLoops)
         {
-            m_listLoops = listLoops;
-        }
-
-        public Loop Current
-        {
-            get { return (0 <= m_iIndex && m_iIndex < m_listLoops.Count) ? m_listLoops[m_iIndex] : null; }
-        }
-
-        public bool MoveNext()
-        {
-            if (m_iIndex < m_listLoops.Count)
-            {
-                m_iIndex++;
-            }
-            return m_iIndex < m_listLoops.Count;
-        }
-
-        public void Reset()
-        {
-            m_iIndex = -1;
         }
     }
 
-    public class VertexEnumerator
+    public class VertexEnumerator : ListEnumerator<Point>
     {
-        private readonly IList<Point> m_listVertices;
-        private int m_iIndex = -1;
-
-        internal VertexEnumerator(IList<Point> listVertices)
+        internal VertexEnumerator(IList<Point> listVertices) : base(listVertices)
         {
-            m_listVertices = listVertices;
-        }
-
-        public Point Current
-        {
-            get { return (0 <= m_iIndex && m_iIndex < m_listVertices.Count) ? m_listVertices[m_iIndex] : null; }
-        }
-
-        public bool MoveNext()
-        {
-            if (m_iIndex < m_listVertices.Count)
-            {
-                m_iIndex++;
-            }
-            return m_iIndex < m_listVertices.Count;
-        }
-
-        public void Reset()
-        {
-            m_iIndex = -1;
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stands in for the host's Open API (Tekla Structures), top namespace: identifiers, and the program version and advanced options read from the model file named by TEKLA_MODEL.
 using System;
+using System.Collections.Generic;
 using System.Xml.Linq;
 using Tekla.Structures.Model;
 
@@ -62,6 +63,39 @@ namespace Tekla.Structures
                 }
             }
             return false;
+        }
+    }
+
+    /// <summary>
+    /// Walks a list; Current is null before the first and after the last item.
+    /// </summary>
+    public class ListEnumerator<T> where T : class
+    {
+        private readonly IList<T> m_listItems;
+        private int m_iIndex = -1;
+
+        internal ListEnumerator(IList<T> listItems)
+        {
+            m_listItems = listItems;
+        }
+
+        public T Current
+        {
+            get { return (0 <= m_iIndex && m_iIndex < m_listItems.Count) ? m_listItems[m_iIndex] : null; }
+        }
+
+        public bool MoveNext()
+        {
+            if (m_iIndex < m_listItems.Count)
+            {
+                m_iIndex++;
+            }
+            return m_iIndex < m_listItems.Count;
+        }
+
+        public void Reset()
+        {
+            m_iIndex = -1;
         }
     }
 }
