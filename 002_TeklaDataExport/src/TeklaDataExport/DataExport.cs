@@ -154,8 +154,6 @@ namespace TeklaDataExport
 
             if (element.m_bIsComponent)
             {
-                m_dTopLevel = element.m_dTopLevel;
-                m_dBottomLevel = element.m_dBottomLevel;
                 m_elemCurComp = elem;
                 return;
             }
