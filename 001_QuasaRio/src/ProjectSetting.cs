@@ -275,7 +275,7 @@ namespace QuasaRio
                 {
                     m_dOneFloorElevation = mapEach.Value.m_dBottomElevation;
 
-                    TeklaFloorInfo.Rows[nIndex].Cells[2].Style.BackColor = Color.FromArgb(50, 127, 0, 50); // 澹紫色              
+                    TeklaFloorInfo.Rows[nIndex].Cells[2].Style.BackColor = Color.FromArgb(230, 205, 215); // 澹紫色              
                     TeklaFloorInfo.Rows[nIndex].Cells[2].ReadOnly = false;
                     TeklaFloorInfo.Rows[nIndex].Cells[2].Selected = true;
                 }

@@ -12,7 +12,7 @@ namespace QuasaRio.Tests
         }
 
         // The Load handler fills the floor table from the grid levels; an edit of floor 1's bottom
-        // elevation shifts every floor by the same amount.
+        // elevation, begun in the shown grid as a user begins it, shifts every floor by the same amount.
         [Fact]
         public void LoadFillsTheFloorTableAndAnEditOfFloorOneShiftsEveryFloor()
         {
@@ -20,7 +20,7 @@ namespace QuasaRio.Tests
             using (ProjectSetting form = new ProjectSetting())
             {
                 Assert.True(form.m_IsValid);
-                TestModel.Call(form, "ProjectSetting_Load", form, System.EventArgs.Empty);
+                form.Show();
                 DataGridView grid = TestModel.Field<DataGridView>(form, "TeklaFloorInfo");
                 Label label = TestModel.Field<Label>(form, "ProjElevationlabel");
 
@@ -35,8 +35,10 @@ namespace QuasaRio.Tests
                 Assert.False(grid.Rows[1].Cells[2].ReadOnly);
                 Assert.True(grid.Rows[0].Cells[2].ReadOnly);
 
-                grid.Rows[1].Cells[2].Value = "500";
-                TestModel.Call(form, "TeklaFloorInfo_CellEndEdit", grid, new DataGridViewCellEventArgs(2, 1));
+                grid.CurrentCell = grid.Rows[1].Cells[2];
+                Assert.True(grid.BeginEdit(false));
+                grid.EditingControl.Text = "500";
+                Assert.True(grid.EndEdit());
 
                 Assert.Equal(new[]
                 {
