@@ -242,10 +242,10 @@ namespace QuasaRio
                 i++;
             }
 
-            // Needs at least three vertices in the loop, otherwise pt2 or pt3 stays null. Both
-            // edge vectors start at pt2, so their cross product follows the loop's winding.
+            // Needs at least three vertices in the loop, otherwise pt2 or pt3 stays null. The edge
+            // vectors run pt1 to pt2 and pt2 to pt3, so their cross product follows the loop's winding.
             Vector v1 = new Vector(pt2.X - pt1.X, pt2.Y - pt1.Y, pt2.Z - pt1.Z);
-            Vector v2 = new Vector(pt2.X - pt3.X, pt2.Y - pt3.Y, pt2.Z - pt3.Z);
+            Vector v2 = new Vector(pt3.X - pt2.X, pt3.Y - pt2.Y, pt3.Z - pt2.Z);
             Vector v3 = Vector.Cross(v1, v2);
 
             // Winding that agrees with the face normal returns +1, meaning an added region.

@@ -143,8 +143,8 @@ namespace QuasaRio
         /// </summary>
         public void InitFloorData()
         {
-            // 没有轴网数据
-            if (m_listGrid.Count() <= 0)
+            // 没有轴网数据: no grid, or none with a level
+            if (m_listGrid.All(grid => 0 == grid.m_dicdbHeight.Count))
             {
                 CFloor floor = new CFloor();
                 floor.m_dBottomElevation = 0.0;
@@ -247,7 +247,7 @@ namespace QuasaRio
             }
 
             // 最后层特殊处理
-            CFloor lastFloor = floors[floors.Count - 1];
+            CFloor lastFloor = floors[lastIndex];
             lastFloor.m_sFloorName = index.ToString();
             lastFloor.m_dHeight = maxValue;
             m_listFloorInfo.Add(lastFloor.m_dBottomElevation, lastFloor);
@@ -498,10 +498,10 @@ namespace QuasaRio
                 bool bIsBoolean = false;
                 while (boolIter.MoveNext())
                 {
-                    Part boolsPart = boolIter.Current as Part;
+                    BooleanPart boolsPart = boolIter.Current as BooleanPart;
                     if (null != boolsPart)
                     {
-                        Solid boolsSolid = boolsPart.GetSolid();
+                        Solid boolsSolid = boolsPart.OperativePart.GetSolid();
                         if (bIsBoolean)
                         {
                             subElement.GetSolid().AddFace(ConvertToMySolid(boolsSolid, 0));
@@ -782,9 +782,9 @@ namespace QuasaRio
         {
             TeklaStructuresGeometry.Point ptNew = TeklaStructuresGeometry.MatrixFactory.ToCoordinateSystem(coor).Transform(pt);
 
-            // Coordinates are rounded to whole units and joined with no separator. For example,
-            // (12, 3, 45) and (123, 4, 5) both give "12345", so keys can collide.
-            return ptNew.X.ToString("F0") + ptNew.Y.ToString("F0") + ptNew.Z.ToString("F0");
+            // Coordinates are rounded to whole units, separated by commas and ended by a semicolon,
+            // so (12, 3, 45) and (123, 4, 5) give different keys.
+            return ptNew.X.ToString("F0") + "," + ptNew.Y.ToString("F0") + "," + ptNew.Z.ToString("F0") + ";";
         }
         private void SetCoordination(ModelObject TSOb, ref STCoordSys CoorSys)
         {

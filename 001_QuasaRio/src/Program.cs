@@ -54,7 +54,15 @@ namespace QuasaRio
                 ProcessStartInfo stProcess = new ProcessStartInfo();
                 stProcess.FileName = temp.ToString();
                 stProcess.Arguments = "";
-                Process.Start(stProcess);
+                try
+                {
+                    Process.Start(stProcess);
+                }
+                catch (Exception es)
+                {
+                    // A missing or wrong host path in live.conf is reported, not thrown.
+                    MessageBox.Show(es.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                }
 
                 // After launching the host, the requested action is not carried out.
                 return;

@@ -61,14 +61,20 @@ namespace QuasaRio
             try
             {
                 // Both loads must precede ShowFloorInfo, which reads the floor data. Any exception
-                // is swallowed, leaving the grid empty or partly filled.
+                // is reported and closes the dialog, so nothing is exported from partial data.
                 TDataMgr.InitGridData();
                 TDataMgr.InitFloorData();
 
                 ShowFloorInfo();
             }
-            catch (Exception)
+            catch (Exception es)
             { 
+                MessageBox.Show(es.Message
+                    , "Error"
+                    , MessageBoxButtons.OK
+                    , MessageBoxIcon.Error
+                    , MessageBoxDefaultButton.Button1);
+                Close();
             }
         }
 
@@ -118,6 +124,7 @@ namespace QuasaRio
                     exceptionInfo.SetRunningTimeInfo(strRunningTime);
                     exceptionInfo.SetExceptionInfo(TDataMgr.GetExportCompCount(), ref mapExceptionInfo);
                     exceptionInfo.ShowDialog();
+                    exceptionInfo.Dispose();
                 }
                 else
                 {
@@ -129,10 +136,9 @@ namespace QuasaRio
                         , MessageBoxDefaultButton.Button1);
                 }
             }
-            catch (System.Data.InvalidExpressionException es)
+            catch (Exception es)
             {
-                // Only this exception type is reported here; any other leaves the handler before
-                // Close.
+                // Every exception is reported here, and the dialog then closes.
                 MessageBox.Show(es.Message
                     , "Error"
                     , MessageBoxButtons.OK
@@ -198,7 +204,12 @@ namespace QuasaRio
                 // m_dOneFloorElevation keeps its default 0, so the shift is zero.
                 if (TeklaFloorInfo.Rows[n].Cells[0].Value.ToString() == "1")
                 {
-                    dNowEle = Convert.ToDouble(TeklaFloorInfo.Rows[n].Cells[2].Value.ToString());
+                    // A value that is not a number shifts nothing; ShowFloorInfo then redraws the
+                    // last valid one.
+                    if (!Double.TryParse(Convert.ToString(TeklaFloorInfo.Rows[n].Cells[2].Value), out dNowEle))
+                    {
+                        dNowEle = m_dOneFloorElevation;
+                    }
                     break;
                 }
             }

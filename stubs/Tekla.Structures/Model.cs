@@ -339,8 +339,7 @@ namespace Tekla.Structures.Model
         }
 
         /// <summary>
-        /// The part's fittings, cut planes, edge chamfers and boolean parts; each boolean part is
-        /// followed by its operative part.
+        /// The part's fittings, cut planes, edge chamfers and boolean parts.
         /// </summary>
         public ModelObjectEnumerator GetBooleans()
         {

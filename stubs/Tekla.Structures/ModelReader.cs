@@ -47,8 +47,7 @@
 //                              is the loop's vertices; a face's first loop is its outer boundary.
 //   <Fitting>, <CutPlane>      the plane from Origin AxisX AxisY.
 //   <EdgeChamfer FirstEnd SecondEnd>   two points.
-//   <BooleanPart>              one part element as child: its OperativePart. GetBooleans yields the
-//                              BooleanPart and then its operative part.
+//   <BooleanPart>              one part element as child: its OperativePart.
 //   <BoltArray DistX DistY>, <BoltXYList DistX DistY>   number lists (GetBoltDistX/Y).
 //   <BoltCircle NumberOfBolts Diameter>
 //                              All bolt groups: Bolt (default true), BoltType BOLT_TYPE_SITE |
@@ -492,10 +491,6 @@ namespace Tekla.Structures.Model
             {
                 ModelObject boolean = ReadObject(child, null);
                 part.m_listBooleans.Add(boolean);
-                if (boolean is BooleanPart)
-                {
-                    part.m_listBooleans.Add(((BooleanPart)boolean).OperativePart);
-                }
             }
             else if (null != part && bBoltGroup)
             {

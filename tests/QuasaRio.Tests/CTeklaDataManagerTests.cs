@@ -72,8 +72,9 @@ namespace QuasaRio.Tests
             Assert.Equal("钢梁", dicLabels["assembly"]);
         }
 
-        // Close levels merge, levels below the one nearest zero get negative names, and the top
-        // level becomes the last floor with the greatest height.
+        // Without levels there is one default floor. Close levels merge, levels below the one
+        // nearest zero get negative names, and the last accepted level becomes the top floor with
+        // the greatest height.
         [Fact]
         public void InitFloorDataBuildsFloorsFromCloseNegativeAndTopLevels()
         {
@@ -81,6 +82,11 @@ namespace QuasaRio.Tests
             mgr.InitFloorData();
             Assert.Equal(new[] { "1" }, mgr.m_listFloorInfo.Values.Select(f => f.m_sFloorName));
             Assert.Equal(3000, mgr.m_listFloorInfo.Values[0].m_dHeight);
+
+            mgr = TestModel.Open(null);
+            mgr.m_listGrid.Add(new CGrid());
+            mgr.InitFloorData();
+            Assert.Equal(new[] { "1" }, mgr.m_listFloorInfo.Values.Select(f => f.m_sFloorName));
 
             mgr = TestModel.Open(null);
             CGrid grid = new CGrid();
@@ -91,7 +97,7 @@ namespace QuasaRio.Tests
             mgr.m_listGrid.Add(grid);
             mgr.InitFloorData();
 
-            Assert.Equal(new double[] { -2950, 0, 3000, 6080 }, mgr.m_listFloorInfo.Keys);
+            Assert.Equal(new double[] { -2950, 0, 3000, 6000 }, mgr.m_listFloorInfo.Keys);
             Assert.Equal(new[] { "-1", "1", "2", "3" }, mgr.m_listFloorInfo.Values.Select(f => f.m_sFloorName));
             Assert.Equal(new double[] { 2950, 3000, 3000, 3000 }, mgr.m_listFloorInfo.Values.Select(f => f.m_dHeight));
             Assert.Equal(new[] { 0, 1, 2, 3 }, mgr.m_listFloorInfo.Values.Select(f => f.m_iOrder));
@@ -99,7 +105,8 @@ namespace QuasaRio.Tests
         }
 
         // A face group count keeps the first faces/count faces (1, or more groups than faces, keeps
-        // all); with cut checking, inner loops are signed by their winding against the normal.
+        // all); with cut checking, an inner loop wound against the normal is a cut (-), one wound
+        // with it an addition (+).
         [Fact]
         public void ConvertToMySolidLimitsFacesAndSignsCutLoops()
         {
@@ -119,7 +126,7 @@ namespace QuasaRio.Tests
             CSolid judged = null;
             bool bCut = false;
             mgr.ConvertToMySolid(solid, ref judged, ref bCut, true, 0);
-            Assert.Equal(new[] { 5, 0, 1, 2, 3, 0, 5, 4, 5, 6, 7, 4, -4, 8, 9, 10, 8 }, judged.GetFaces()[0].GetFaceIndex());
+            Assert.Equal(new[] { 5, 0, 1, 2, 3, 0, -5, 4, 5, 6, 7, 4, 4, 8, 9, 10, 8 }, judged.GetFaces()[0].GetFaceIndex());
             Assert.Equal(11, judged.GetFaces()[0].GetPts().Count);
             Assert.True(judged.IsExistCut());
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,7 +16,8 @@ namespace QuasaRio.Tests
         }
 
         // The export of export.xml: floors, each component on its floor with its children, the
-        // shared geometry once, the grid lines and the count; the out-of-range assembly is reported.
+        // beam's boolean part as a cut, the shared geometry once, the grid lines and the count; the
+        // out-of-range assembly is reported.
         [Fact]
         public void ExportWritesFloorsComponentsAndGridsAndReportsTheOutOfRangeAssembly()
         {
@@ -39,6 +41,7 @@ namespace QuasaRio.Tests
             Assert.Equal("ELBIMComponentType_SteelBeam", (string)comps[0].Element("Element").Attribute("LBIMType"));
 
             XElement[] steel = comps[0].Elements("Element").ToArray();
+            Assert.Single(steel[0].Elements("CutSolid"));
             Assert.Equal((string)steel[1].Attribute("IncludeKey"), (string)steel[3].Attribute("IncludeKey"));
             Assert.Null(steel[3].Element("Solid"));
             Assert.Equal(2, steel[1].Element("Solid").Elements("Face").Count());
@@ -66,7 +69,8 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Floors are found from the top down by bottom elevation; names are made unique.
+        // Floors are found from the top down by bottom elevation, a rounding error below a
+        // boundary still on it; names are made unique.
         [Fact]
         public void CLbimManagerFindsFloorsAndNamesGridLines()
         {
@@ -83,6 +87,8 @@ namespace QuasaRio.Tests
             Assert.Equal("g0", mgr.GetFloorGuid(1500));
             Assert.Equal("g3000", mgr.GetFloorGuid(3000));
             Assert.Equal("g-1000", mgr.GetFloorGuid(-5000));
+            Assert.Equal("g3000", mgr.GetFloorGuid(2999.9999999999995));
+            Assert.Equal("g3000", mgr.GetFloorInfo(2999.9999999999995).m_sGuid);
             Assert.Equal(0, mgr.GetFloorElevation(2999.0));
             Assert.Equal(3000, mgr.GetFloorElevation("g3000"));
             Assert.Equal(-1000, mgr.GetFloorElevation("none"));
@@ -94,6 +100,28 @@ namespace QuasaRio.Tests
             Assert.Equal("A[2]", mgr.GetGridLineName("A", names));
             Assert.Equal("T", mgr.GetGridLineName("", names));
             Assert.Equal("T[1]", mgr.GetGridLineName(null, names));
+        }
+
+        // An element or centerline that is finalized undisposed leaves the lists it handed out
+        // intact.
+        [Fact]
+        public void FinalizersLeaveHandedOutListsIntact()
+        {
+            IList<CSolid> cuts = null;
+            IList<STPoint> pts = null;
+            new Action(() =>
+            {
+                CComponentElement element = new CComponentElement();
+                element.AddCutSolid(new CSolid());
+                cuts = element.GetCutSolids();
+                pts = new CCenterline().m_listCentreLinePt;
+                pts.Add(new STPoint());
+            })();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.Single(cuts);
+            Assert.Single(pts);
         }
     }
 }

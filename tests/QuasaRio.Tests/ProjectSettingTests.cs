@@ -12,7 +12,8 @@ namespace QuasaRio.Tests
         }
 
         // The Load handler fills the floor table from the grid levels; an edit of floor 1's bottom
-        // elevation, begun in the shown grid as a user begins it, shifts every floor by the same amount.
+        // elevation, begun in the shown grid as a user begins it, shifts every floor by the same amount;
+        // one that is not a number shifts nothing.
         [Fact]
         public void LoadFillsTheFloorTableAndAnEditOfFloorOneShiftsEveryFloor()
         {
@@ -47,6 +48,13 @@ namespace QuasaRio.Tests
                     new[] { "2", "3600", "4100", "7700" },
                     new[] { "3", "3600", "7700", "11300" }
                 }, Rows(grid));
+                Assert.Equal("-2.500 - 11.300 (m)", label.Text);
+
+                grid.CurrentCell = grid.Rows[1].Cells[2];
+                Assert.True(grid.BeginEdit(false));
+                grid.EditingControl.Text = "abc";
+                Assert.True(grid.EndEdit());
+                Assert.Equal("500", grid.Rows[1].Cells[2].Value);
                 Assert.Equal("-2.500 - 11.300 (m)", label.Text);
             }
         }

@@ -43,9 +43,6 @@ namespace TeklaDataExport {
                     m_listCenterRadius = null;
                 }
             }
-            else {
-                Dispose();
-            }
         }
 
         // 不要在此代码中添加 Dispose(bool disposing)。

@@ -104,9 +104,6 @@ namespace TeklaDataExport{
                     m_dicCpInfo = null;
                 }
             }
-            else {
-                Dispose();
-            }
         }
 
         // 不要在此代码中添加 Dispose(bool disposing)。

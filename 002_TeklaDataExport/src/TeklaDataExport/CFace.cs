@@ -50,9 +50,6 @@ namespace TeklaDataExport {
                     m_Normal = null;
                 }
             }
-            else {
-                Dispose();
-            }
         }
 
         // 不要在此代码中添加 Dispose(bool disposing)。

@@ -32,9 +32,6 @@ namespace TeklaDataExport {
             if (disposing){
                 ReleaseResources();
             }
-            else{
-                Dispose();
-            }
         }
 
         // 不要在此代码中添加 Dispose(bool disposing)。

@@ -76,7 +76,7 @@ namespace TeklaDataExport
             for (int i = m_listFloorInfo.Count - 1; i >= 0; --i)
             {
                 sGuid = m_listFloorInfo.Values[i].m_sGuid;
-                if (dbHeight >= m_listFloorInfo.Keys[i] - DOUBLE_PRECISE)
+                if (dbHeight >= m_listFloorInfo.Keys[i] - DOUBLE_PRECISE * Math.Max(1.0, Math.Abs(m_listFloorInfo.Keys[i])))
                 {
                     break;
                 }
@@ -159,7 +159,7 @@ namespace TeklaDataExport
                 floorinfo = m_listFloorInfo.Values[i];
                 // Same downward scan, but it tests each floor's bottom elevation instead of its
                 // list key. A height under every floor still gives the lowest floor, not null.
-                if (dbHeight >= floorinfo.m_dBottomElevation - DOUBLE_PRECISE)
+                if (dbHeight >= floorinfo.m_dBottomElevation - DOUBLE_PRECISE * Math.Max(1.0, Math.Abs(floorinfo.m_dBottomElevation)))
                 {
                     break;
                 }
@@ -298,8 +298,8 @@ namespace TeklaDataExport
         }
 
         /// <summary>
-        /// Equals double machine epsilon. A height this close below a floor boundary still counts
-        /// as on that floor.
+        /// Equals double machine epsilon. A height this close below a floor boundary, relative to
+        /// the boundary's size (at least 1), still counts as on that floor.
         /// </summary>
         private const double DOUBLE_PRECISE = 2.220446049250313e-16;
         private static CLbimManager m_pLBIMDataMgr = null;

@@ -39,9 +39,6 @@ namespace TeklaDataExport {
                     m_listCenterLines = null;
                 }
             }
-            else {
-                Dispose();
-            }
         }
 
         // 不要在此代码中添加 Dispose(bool disposing)。
