@@ -1667,14 +1667,14 @@ namespace QuasaRio
                                     };
 
             // This is the number of property rows, one per name in the table.
-            int nRow1 = aPtyValue.GetLength(0);
+            int nRowCount = aPtyValue.GetLength(0);
             // This is the width of a row, which is 2. The value then grows by one for every name
             // that none of the three queries accepts. With 5 such names it ends at 7.
             int nRow = aPtyValue.GetLength(1);
 
             // Each row is queried separately, so a name that fails only leaves its own cell empty
             // and does not stop the loop.
-            for (int i = 0; i < nRow1; i++)
+            for (int i = 0; i < nRowCount; i++)
             {
                 // The three receivers are set again on every pass. This keeps a value from an
                 // earlier row from being carried into a later one.

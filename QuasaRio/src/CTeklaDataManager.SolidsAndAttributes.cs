@@ -5,7 +5,6 @@ using TeklaDataExport;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using ModelObject = Tekla.Structures.Model.ModelObject;
-using OOFace = TeklaDataExport.CFace;
 
 namespace QuasaRio
 {
@@ -146,7 +145,7 @@ namespace QuasaRio
                 Tekla.Structures.Solid.Face pFace = faceEnumerator.Current;
                 if (null != pFace)
                 {
-                    OOFace face = null;
+                    CFace face = null;
                     bool bCut = false;
                     ConvertToMyFace(pFace, ref face, ref bCut, bJudgeCut);
                     stSolid.AddFace(face);
@@ -157,7 +156,7 @@ namespace QuasaRio
         }
 
         //转换数据
-        void ConvertToMyFace(Tekla.Structures.Solid.Face TSFace, ref OOFace face, ref bool bExistCut, bool bJudgeCut = false)
+        void ConvertToMyFace(Tekla.Structures.Solid.Face TSFace, ref CFace face, ref bool bExistCut, bool bJudgeCut = false)
         {
             if (null == TSFace)
             {
@@ -165,7 +164,7 @@ namespace QuasaRio
             }
             if (face == null)
             {
-                face = new OOFace();
+                face = new CFace();
             }
 
             int nBeginIndex = 0;

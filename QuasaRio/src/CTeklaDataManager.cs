@@ -18,7 +18,7 @@ namespace QuasaRio
         /// <summary>
         /// The divisor is 1.0, so grid coordinates stay in model units.
         /// </summary>
-        private const double FEETS_PER_METER = 1.0;
+        private const double GRID_UNIT_DIVISOR = 1.0;
         private const double FLOOR_PRECISION = 0.001;
         private const double FLOOR_MIN_VALUE = 100.0;
         public const double MM_TO_M = 0.001;
@@ -286,9 +286,9 @@ namespace QuasaRio
                         GridPlane gridPlane = itorGridPlane.Current as GridPlane;
                         if (null != gridPlane)
                         {
-                            STPoint axisX = new STPoint(gridPlane.Plane.AxisX.X / FEETS_PER_METER, gridPlane.Plane.AxisX.Y / FEETS_PER_METER, gridPlane.Plane.AxisX.Z / FEETS_PER_METER);
-                            STPoint axisY = new STPoint(gridPlane.Plane.AxisY.X / FEETS_PER_METER, gridPlane.Plane.AxisY.Y / FEETS_PER_METER, gridPlane.Plane.AxisY.Z / FEETS_PER_METER);
-                            STPoint origin = new STPoint(gridPlane.Plane.Origin.X / FEETS_PER_METER, gridPlane.Plane.Origin.Y / FEETS_PER_METER, gridPlane.Plane.Origin.Z / FEETS_PER_METER);
+                            STPoint axisX = new STPoint(gridPlane.Plane.AxisX.X / GRID_UNIT_DIVISOR, gridPlane.Plane.AxisX.Y / GRID_UNIT_DIVISOR, gridPlane.Plane.AxisX.Z / GRID_UNIT_DIVISOR);
+                            STPoint axisY = new STPoint(gridPlane.Plane.AxisY.X / GRID_UNIT_DIVISOR, gridPlane.Plane.AxisY.Y / GRID_UNIT_DIVISOR, gridPlane.Plane.AxisY.Z / GRID_UNIT_DIVISOR);
+                            STPoint origin = new STPoint(gridPlane.Plane.Origin.X / GRID_UNIT_DIVISOR, gridPlane.Plane.Origin.Y / GRID_UNIT_DIVISOR, gridPlane.Plane.Origin.Z / GRID_UNIT_DIVISOR);
                             // A plane whose X axis has no horizontal part is taken as a line along
                             // its Y axis. One whose Y axis has no horizontal part is taken as a
                             // line along its X axis. Any other plane, meaning a horizontal one, is
@@ -301,7 +301,7 @@ namespace QuasaRio
                             else if (Math.Abs(axisY.dbX) + Math.Abs(axisY.dbY) < FLOOR_PRECISION)
                             {
                                 // 纵轴
-                                tGrid.AddLine(new STLine(gridPlane.Label, origin, new STPoint(axisX.dbX + origin.dbX, axisX.dbY + origin.dbY, axisX.dbZ), gridPlane.ExtensionLeft / FEETS_PER_METER, gridPlane.ExtensionRight / FEETS_PER_METER));
+                                tGrid.AddLine(new STLine(gridPlane.Label, origin, new STPoint(axisX.dbX + origin.dbX, axisX.dbY + origin.dbY, axisX.dbZ), gridPlane.ExtensionLeft / GRID_UNIT_DIVISOR, gridPlane.ExtensionRight / GRID_UNIT_DIVISOR));
                             }
                             else
                             {
@@ -487,9 +487,9 @@ namespace QuasaRio
             {
                 Solid solid = part.GetSolid();
                 CSolid smfSolid = null;
-                bool bIsCStraladius = false;
+                bool bExistCut = false;
 
-                ConvertToMySolid(solid, ref smfSolid, ref bIsCStraladius, true, 0);
+                ConvertToMySolid(solid, ref smfSolid, ref bExistCut, true, 0);
                 subElement.SetSolid(smfSolid);
 
                 ModelObjectEnumerator boolIter = part.GetBooleans();
