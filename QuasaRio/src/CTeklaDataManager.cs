@@ -200,7 +200,7 @@ namespace QuasaRio
             }
 
             int index = -1;
-            double defaultValue = 100.0;   // 默认值 100 mm厚
+            double defaultValue = FLOOR_MIN_VALUE;   // 默认值 100 mm厚
             double maxValue = defaultValue;
             double lastElevation = closestZero;
 
@@ -266,9 +266,7 @@ namespace QuasaRio
         /// </summary>
         public void InitGridData()
         {
-            Type[] filter = new Type[1];
-            filter.SetValue(typeof(Grid), 0);
-            ModelObjectEnumerator itorAllModelObjects = m_Model.GetModelObjectSelector().GetAllObjectsWithType(filter);
+            ModelObjectEnumerator itorAllModelObjects = m_Model.GetModelObjectSelector().GetAllObjectsWithType(new Type[] { typeof(Grid) });
             while (itorAllModelObjects.MoveNext())
             {
                 Grid grid = itorAllModelObjects.Current as Grid;
@@ -729,7 +727,7 @@ namespace QuasaRio
                         // For reinforcement, the extreme points by Z across all bar geometries
                         // stand in for a bounding box. The first point seen seeds both the maximum
                         // and the minimum.
-                        if ((TeklaStructuresGeometry.Point)null == maxPoint)
+                        if (null == maxPoint)
                         {
                             maxPoint = pt;
                         }
@@ -737,7 +735,7 @@ namespace QuasaRio
                         {
                             maxPoint = pt;
                         }
-                        if ((TeklaStructuresGeometry.Point)null == minPoint)
+                        if (null == minPoint)
                         {
                             minPoint = pt;
                         }
@@ -762,7 +760,7 @@ namespace QuasaRio
 
             sIncludeKey += sProfile;
 
-            if ((TeklaStructuresGeometry.Point)null != maxPoint && (TeklaStructuresGeometry.Point)null != minPoint)
+            if (null != maxPoint && null != minPoint)
             {
                 sIncludeKey += GetIncludePt(maxPoint, coor);
 

@@ -74,7 +74,7 @@ namespace TeklaDataExport {
         /// </summary>
         public static void ReleaseInstancePtr(){
             if (null != m_LbgMgr){
-                (m_LbgMgr as System.IDisposable).Dispose();
+                m_LbgMgr.Dispose();
                 m_LbgMgr = null;
             }
         }

@@ -241,12 +241,10 @@ namespace TeklaDataExport
         /// </summary>
         public STAttr()
         {
-            string str = "";
-
-            m_sGroupType = str;
-            m_sName = str;
-            m_sValue = str;
-            m_sUnit = str;
+            m_sGroupType = "";
+            m_sName = "";
+            m_sValue = "";
+            m_sUnit = "";
         }
 
     }
@@ -346,10 +344,8 @@ namespace TeklaDataExport
         /// </summary>
         public CFloor()
         {
-            string text = "";
-
-            m_sFloorName = text;
-            m_sGuid = text;
+            m_sFloorName = "";
+            m_sGuid = "";
             m_dBottomElevation = 0.0;
             m_dHeight = 0.0;
             m_iOrder = 0;
