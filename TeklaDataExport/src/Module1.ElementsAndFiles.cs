@@ -16,7 +16,7 @@ internal partial class Module1
 			// it.
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			// This flag is set only after construction returns; if it is moved above the call, a
 			// throw would leave the slot unreleased.
@@ -41,7 +41,7 @@ internal partial class Module1
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		// The default non-scalar tag selects element-by-element construction rather than a raw
 		// byte fill.
-		gln(_First, _Count, _Al, null, tag);
+		UninitializedDefaultFill(_First, _Count, _Al, null, tag);
 	}
 
 	/// <summary>
@@ -167,7 +167,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr, _V0);
+				ConstructPosition(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -193,7 +193,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr, _V0);
+				ConstructPosition(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -219,7 +219,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr, _V0);
+				ConstructPosition(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -245,7 +245,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -271,7 +271,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -331,7 +331,7 @@ internal partial class Module1
 	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositions(LBIM.GeometryPrimitiveResource.CLBIMPosition* _First, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return gnl(_First, _Last, _Dest, _Al, null, tag);
+		return UninitializedCopy(_First, _Last, _Dest, _Al, null, tag);
 	}
 
 	internal static unsafe void DestroyIntRange(int* _First, int* _Last, std.IntVectorBuffer* _Al, std._Scalar_ptr_iterator_tag tag)
@@ -341,7 +341,7 @@ internal partial class Module1
 	internal static unsafe LBIM.GeometryModelResource.CLBIMShell* CopyShells(LBIM.GeometryModelResource.CLBIMShell* _First, LBIM.GeometryModelResource.CLBIMShell* _Last, LBIM.GeometryModelResource.CLBIMShell* _Dest, std.ShellBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return gno(_First, _Last, _Dest, _Al, null, tag);
+		return UninitializedCopy(_First, _Last, _Dest, _Al, null, tag);
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(LBSmartLbg.SLBLGLbgGeoPipe* first, LBSmartLbg.SLBLGLbgGeoPipe* second)
@@ -352,7 +352,7 @@ internal partial class Module1
 	internal static unsafe LBSmartLbg.SLBLGLbgGeoPipe* CopyGeoPipes(LBSmartLbg.SLBLGLbgGeoPipe* _First, LBSmartLbg.SLBLGLbgGeoPipe* _Last, LBSmartLbg.SLBLGLbgGeoPipe* _Dest, std.GeoPipeBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return gnr(_First, _Last, _Dest, _Al, null, tag);
+		return UninitializedCopy(_First, _Last, _Dest, _Al, null, tag);
 	}
 
 	internal static unsafe void ConstructPositionGuarded4(std.PositionVector* allocator, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Val)
@@ -363,7 +363,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr, _Val);
+				ConstructPosition(_Ptr, _Val);
 			}
 			constructed = true;
 		}
@@ -388,7 +388,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr);
+				ConstructPosition(_Ptr);
 			}
 			constructed = true;
 		}
@@ -409,7 +409,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _Val);
+				CopyConstructShell(_Ptr, _Val);
 			}
 			constructed = true;
 		}
@@ -556,7 +556,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr, _V0);
+				ConstructPosition(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -577,7 +577,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr, _V0);
+				ConstructPosition(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -598,7 +598,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -613,12 +613,12 @@ internal partial class Module1
 
 	internal static unsafe void DestroyPosition(std.PositionBuffer* allocator, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
 	{
-		jae(_Ptr);
+		DestructPosition(_Ptr);
 	}
 
 	internal static unsafe void DestroyShell(std.ShellBuffer* allocator, LBIM.GeometryModelResource.CLBIMShell* _Ptr)
 	{
-		jac(_Ptr);
+		DestructShell(_Ptr);
 	}
 
 	internal static unsafe void DestroyUv(std.UVBuffer* allocator, LBIM.ALGORITHM.SGeoUVCoord* _Ptr)
@@ -637,7 +637,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyGeoPipe(std.GeoPipeBuffer* allocator, LBSmartLbg.SLBLGLbgGeoPipe* _Ptr)
 	{
-		gfb((std.NativeRecord08*)_Ptr);
+		DestructPositionVector((std.NativeRecord08*)_Ptr);
 	}
 
 	internal static unsafe LBSmartLbg.SLBLGLbgGeoPipe* NullGeoPipe(LBSmartLbg.SLBLGLbgGeoPipe* unused)
@@ -653,7 +653,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr);
+				ConstructPosition(_Ptr);
 			}
 			constructed = true;
 		}
@@ -694,7 +694,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				izf(_Ptr);
+				ConstructPosition(_Ptr);
 			}
 			constructed = true;
 		}
@@ -710,7 +710,7 @@ internal partial class Module1
 	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositionsForward(std.Block8Part11 _First, std.Block8Part11 _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return gon(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopy(_First, _Last, _Dest, _Al, tag);
 	}
 
 	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* PassThroughPosition4(LBIM.GeometryPrimitiveResource.CLBIMPosition* _Src)
@@ -742,17 +742,17 @@ internal partial class Module1
 	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositions(std.Block8Part26 _First, std.Block8Part26 _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return got(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopy(_First, _Last, _Dest, _Al, tag);
 	}
 
 	internal static unsafe void DestroyPosition(std.PositionVector* _Al, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
 	{
-		jae(_Ptr);
+		DestructPosition(_Ptr);
 	}
 
 	internal static unsafe void DestroyShell(std.ShellVectorAlloc* _Al, LBIM.GeometryModelResource.CLBIMShell* _Ptr)
 	{
-		jac(_Ptr);
+		DestructShell(_Ptr);
 	}
 
 	internal static unsafe void DestroyUv(std.UVVector* _Al, LBIM.ALGORITHM.SGeoUVCoord* _Ptr)
@@ -767,7 +767,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -782,13 +782,13 @@ internal partial class Module1
 
 	internal static unsafe void DestroyGeoPipe(std.GeoPipeVectorAlloc* _Al, LBSmartLbg.SLBLGLbgGeoPipe* _Ptr)
 	{
-		gfb((std.NativeRecord08*)_Ptr);
+		DestructPositionVector((std.NativeRecord08*)_Ptr);
 	}
 
 	internal static unsafe LBIM.ALGORITHM.SGeoUVCoord* CopyUvCoords(std.Block8Part02 _First, std.Block8Part02 _Last, LBIM.ALGORITHM.SGeoUVCoord* _Dest, std.UVBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return gpd(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopy(_First, _Last, _Dest, _Al, tag);
 	}
 
 	internal static unsafe long PositionIteratorDistance(std.Block8Part26* _Left, std.Block8Part11* _Right)
@@ -827,12 +827,12 @@ internal partial class Module1
 
 	internal static unsafe void DestroyPosition2(std.PositionVector* allocator, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
 	{
-		jae(_Ptr);
+		DestructPosition(_Ptr);
 	}
 
 	internal static unsafe void DestroyShell2(std.ShellVectorAlloc* allocator, LBIM.GeometryModelResource.CLBIMShell* _Ptr)
 	{
-		jac(_Ptr);
+		DestructShell(_Ptr);
 	}
 
 	internal static unsafe void DestroyUv2(std.UVVector* allocator, LBIM.ALGORITHM.SGeoUVCoord* _Ptr)
@@ -852,7 +852,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -867,7 +867,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyGeoPipe2(std.GeoPipeVectorAlloc* allocator, LBSmartLbg.SLBLGLbgGeoPipe* _Ptr)
 	{
-		gfb((std.NativeRecord08*)_Ptr);
+		DestructPositionVector((std.NativeRecord08*)_Ptr);
 	}
 
 	internal static unsafe LBSmartLbg.SLBLGLbgGeoPipe* PassThroughGeoPipe4(LBSmartLbg.SLBLGLbgGeoPipe* _Arg)
@@ -886,7 +886,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleasePosition(LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr, uint flags)
 	{
-		jae(_Ptr);
+		DestructPosition(_Ptr);
 		// Only bit 0 is tested; other flag bits have no effect here.
 		if ((flags & 1u) != 0u)
 		{
@@ -901,7 +901,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleaseGeoPipe(LBSmartLbg.SLBLGLbgGeoPipe* _Ptr, uint flags)
 	{
-		gfb((std.NativeRecord08*)_Ptr);
+		DestructPositionVector((std.NativeRecord08*)_Ptr);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)_Ptr);
@@ -962,7 +962,7 @@ internal partial class Module1
 
 	internal static unsafe void SwapPositions(LBIM.GeometryPrimitiveResource.CLBIMPosition* _Left, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Right)
 	{
-		gpt(_Left, _Right);
+		Swap(_Left, _Right);
 	}
 
 	internal static unsafe void ConstructShellGuarded6(std.ShellVectorAlloc* allocator, LBIM.GeometryModelResource.CLBIMShell* _Ptr, LBIM.GeometryModelResource.CLBIMShell* _V0)
@@ -973,7 +973,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ize(_Ptr, _V0);
+				CopyConstructShell(_Ptr, _V0);
 			}
 			constructed = true;
 		}
@@ -998,7 +998,7 @@ internal partial class Module1
 
 	internal static unsafe LBSmartFormat.SLBFTGuid* ParseGuid(LBSmartFormat.SLBFTGuid* guid, std.NativeBlock32* strGuid)
 	{
-		gqe(guid, strGuid);
+		ConstructGuid(guid, strGuid);
 		return guid;
 	}
 
@@ -1050,7 +1050,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleaseBlockSaver(LBSmartLbg.CLBLGBlockSaver* saver, uint flags)
 	{
-		jaz(saver);
+		DestructBlockSaver(saver);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)saver);
@@ -1060,7 +1060,7 @@ internal partial class Module1
 
 	internal static unsafe void* ReleaseStream(std.NativeRecord12* stream, uint flags)
 	{
-		hcu(stream);
+		DestructStream(stream);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)stream);
@@ -1076,7 +1076,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord27* handle)
 	{
-		gvy(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe std.Block8Part24* CopyPointerHandle(std.NativeRecord27* source, std.Block8Part24* target)
@@ -1087,7 +1087,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord09* handle)
 	{
-		gwb(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe std.Block8Part12* CopyPointerHandle(std.NativeRecord09* source, std.Block8Part12* target)
@@ -1110,36 +1110,36 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord15* handle)
 	{
-		gws(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe void ReleaseHandle(std.io* handle)
 	{
-		gxb(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord19* handle)
 	{
-		gxk(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord04* handle)
 	{
-		gxv(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord01* handle)
 	{
-		gyf(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord06* handle)
 	{
-		gyo(handle);
+		DestructHandle(handle);
 	}
 
 	internal static unsafe void ReleaseHandle(std.NativeRecord02* handle)
 	{
-		gyx(handle);
+		DestructHandle(handle);
 	}
 }

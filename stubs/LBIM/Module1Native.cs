@@ -405,73 +405,50 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe void izf(CLBIMPosition* _Ptr, CLBIMPosition* _Val = null)
+    internal static unsafe void ConstructPosition(CLBIMPosition* _Ptr, CLBIMPosition* _Val = null)
     {
     }
 
-    internal static unsafe void ize(CLBIMShell* _Ptr, CLBIMShell* _Val)
+    internal static unsafe void DestructPosition(CLBIMPosition* _Ptr)
     {
     }
 
-    internal static unsafe void jae(CLBIMPosition* _Ptr)
+    internal static unsafe void DestructBlockSaver(CLBLGBlockSaver* _This)
     {
     }
 
-    internal static unsafe void jac(CLBIMShell* _Ptr)
+    internal static unsafe void DestructPositionVector(std.NativeRecord08* _This)
     {
     }
 
-    internal static unsafe void jaz(CLBLGBlockSaver* _This)
+    internal static unsafe void UninitializedDefaultFill(CLBIMPosition* _First, ulong _Count, std.PositionBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
     {
     }
 
-    internal static unsafe void gfb(std.NativeRecord08* _This)
-    {
-    }
-
-    internal static unsafe void gln(CLBIMPosition* _First, ulong _Count, std.PositionBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
-    {
-    }
-
-    internal static unsafe CLBIMPosition* gnl(CLBIMPosition* _First, CLBIMPosition* _Last, CLBIMPosition* _Dest, std.PositionBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
+    internal static unsafe CLBIMPosition* UninitializedCopy(CLBIMPosition* _First, CLBIMPosition* _Last, CLBIMPosition* _Dest, std.PositionBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
     {
         return _First;
     }
 
-    internal static unsafe CLBIMShell* gno(CLBIMShell* _First, CLBIMShell* _Last, CLBIMShell* _Dest, std.ShellBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
+    internal static unsafe CLBIMShell* UninitializedCopy(CLBIMShell* _First, CLBIMShell* _Last, CLBIMShell* _Dest, std.ShellBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
     {
         return _First;
     }
 
-    internal static unsafe SLBLGLbgGeoPipe* gnr(SLBLGLbgGeoPipe* _First, SLBLGLbgGeoPipe* _Last, SLBLGLbgGeoPipe* _Dest, std.GeoPipeBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
+    internal static unsafe SLBLGLbgGeoPipe* UninitializedCopy(SLBLGLbgGeoPipe* _First, SLBLGLbgGeoPipe* _Last, SLBLGLbgGeoPipe* _Dest, std.GeoPipeBuffer* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Cat)
     {
         return _First;
-    }
-
-    internal static unsafe CLBIMPosition* gon(std.Block8Part11 _First, std.Block8Part11 _Last, CLBIMPosition* _Dest, std.PositionBuffer* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
-    {
-        return _Dest;
-    }
-
-    internal static unsafe CLBIMPosition* got(std.Block8Part26 _First, std.Block8Part26 _Last, CLBIMPosition* _Dest, std.PositionBuffer* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
-    {
-        return _Dest;
-    }
-
-    internal static unsafe LBIM.ALGORITHM.SGeoUVCoord* gpd(std.Block8Part02 _First, std.Block8Part02 _Last, LBIM.ALGORITHM.SGeoUVCoord* _Dest, std.UVBuffer* _Al, std._Nonscalar_ptr_iterator_tag _Cat)
-    {
-        return _Dest;
     }
 
     internal static unsafe void gop(CLBIMPosition* _First, CLBIMPosition* _Mid, CLBIMPosition* _Last, void* _Unused1, void* _Unused2)
     {
     }
 
-    internal static unsafe void gpt(CLBIMPosition* _Left, CLBIMPosition* _Right)
+    internal static unsafe void Swap(CLBIMPosition* _Left, CLBIMPosition* _Right)
     {
     }
 
-    internal static unsafe void gqe(LBSmartFormat.SLBFTGuid* _This, std.NativeBlock32* strGuid)
+    internal static unsafe void ConstructGuid(LBSmartFormat.SLBFTGuid* _This, std.NativeBlock32* strGuid)
     {
     }
 
@@ -479,43 +456,43 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void hcu(std.NativeRecord12* _This)
+    internal static unsafe void DestructStream(std.NativeRecord12* _This)
     {
     }
 
-    internal static unsafe void gvy(std.NativeRecord27* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord27* _This)
     {
     }
 
-    internal static unsafe void gwb(std.NativeRecord09* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord09* _This)
     {
     }
 
-    internal static unsafe void gws(std.NativeRecord15* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord15* _This)
     {
     }
 
-    internal static unsafe void gxb(std.io* _This)
+    internal static unsafe void DestructHandle(std.io* _This)
     {
     }
 
-    internal static unsafe void gxk(std.NativeRecord19* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord19* _This)
     {
     }
 
-    internal static unsafe void gxv(std.NativeRecord04* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord04* _This)
     {
     }
 
-    internal static unsafe void gyf(std.NativeRecord01* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord01* _This)
     {
     }
 
-    internal static unsafe void gyo(std.NativeRecord06* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord06* _This)
     {
     }
 
-    internal static unsafe void gyx(std.NativeRecord02* _This)
+    internal static unsafe void DestructHandle(std.NativeRecord02* _This)
     {
     }
 }
