@@ -150,7 +150,7 @@ internal partial class Module1
 		return (LBSmartLbg.SLBLGLbgGeoPipe*)value;
 	}
 
-	internal static unsafe std.random_access_iterator_tag* PassThroughIterator(std.random_access_iterator_tag* value, std.Block8Part26* unused)
+	internal static unsafe std.random_access_iterator_tag* PassThroughIterator(std.random_access_iterator_tag* value, std.PositionIterator* unused)
 	{
 		return value;
 	}
@@ -427,7 +427,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe std.Block8Part02* CopyHandle(std.UVCoordVector* source, std.Block8Part02* target)
+	internal static unsafe std.UVIterator* CopyHandle(std.UVCoordVector* source, std.UVIterator* target)
 	{
 		*(long*)target = *(long*)source;
 		return target;
@@ -487,7 +487,7 @@ internal partial class Module1
 		return allocator;
 	}
 
-	internal static unsafe std.Block8Part02* InitUvIterator(std.Block8Part02* iterator, LBIM.ALGORITHM.SGeoUVCoord* _Parg, std._Container_base0* _Pvector)
+	internal static unsafe std.UVIterator* InitUvIterator(std.UVIterator* iterator, LBIM.ALGORITHM.SGeoUVCoord* _Parg, std._Container_base0* _Pvector)
 	{
 		*(long*)iterator = (long)_Parg;
 		return iterator;
@@ -707,7 +707,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositionsForward(std.Block8Part11 _First, std.Block8Part11 _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
+	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositionsForward(std.PositionCursor _First, std.PositionCursor _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopy(_First, _Last, _Dest, _Al, tag);
@@ -739,7 +739,7 @@ internal partial class Module1
 		*(long*)_Where = *(long*)_Where + _Off * 24L;
 	}
 
-	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositions(std.Block8Part26 _First, std.Block8Part26 _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
+	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* CopyPositions(std.PositionIterator _First, std.PositionIterator _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.PositionBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopy(_First, _Last, _Dest, _Al, tag);
@@ -785,27 +785,27 @@ internal partial class Module1
 		DestructPositionVector((std.NativeRecord08*)_Ptr);
 	}
 
-	internal static unsafe LBIM.ALGORITHM.SGeoUVCoord* CopyUvCoords(std.Block8Part02 _First, std.Block8Part02 _Last, LBIM.ALGORITHM.SGeoUVCoord* _Dest, std.UVBuffer* _Al)
+	internal static unsafe LBIM.ALGORITHM.SGeoUVCoord* CopyUvCoords(std.UVIterator _First, std.UVIterator _Last, LBIM.ALGORITHM.SGeoUVCoord* _Dest, std.UVBuffer* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopy(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal static unsafe long PositionIteratorDistance(std.Block8Part26* _Left, std.Block8Part11* _Right)
+	internal static unsafe long PositionIteratorDistance(std.PositionIterator* _Left, std.PositionCursor* _Right)
 	{
 		// Converts a byte gap between two position iterators into an element count: a gap of 240
 		// bytes gives 10.
 		return (*(long*)_Left - *(long*)_Right) / 24L;
 	}
 
-	internal static unsafe long ShellIteratorDistance(std.Block8Part11* _Left, std.Block8Part11* _Right)
+	internal static unsafe long ShellIteratorDistance(std.PositionCursor* _Left, std.PositionCursor* _Right)
 	{
 		// The divisor is 24 bytes, the position stride, not the 16-byte shell size used by
 		// AllocateShells.
 		return (*(long*)_Left - *(long*)_Right) / 24L;
 	}
 
-	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(std.Block8Part11* iterator, LBIM.GeometryPrimitiveResource.CLBIMPosition** pointer)
+	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(std.PositionCursor* iterator, LBIM.GeometryPrimitiveResource.CLBIMPosition** pointer)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
@@ -820,7 +820,7 @@ internal partial class Module1
 		*(long*)_Where = *(long*)_Where + _Off * 24L;
 	}
 
-	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(std.Block8Part26* iterator, LBIM.GeometryPrimitiveResource.CLBIMPosition** pointer)
+	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(std.PositionIterator* iterator, LBIM.GeometryPrimitiveResource.CLBIMPosition** pointer)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
@@ -875,7 +875,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(std.Block8Part02* iterator, LBIM.ALGORITHM.SGeoUVCoord** pointer)
+	internal static unsafe std._Nonscalar_ptr_iterator_tag DefaultNonscalarTag(std.UVIterator* iterator, LBIM.ALGORITHM.SGeoUVCoord** pointer)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
@@ -909,41 +909,41 @@ internal partial class Module1
 		return (void*)_Ptr;
 	}
 
-	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* DereferencePosition(std.Block8Part26* iterator)
+	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* DereferencePosition(std.PositionIterator* iterator)
 	{
 		return *(LBIM.GeometryPrimitiveResource.CLBIMPosition**)iterator;
 	}
 
-	internal static unsafe std.Block8Part26* IncrementPositionIterator(std.Block8Part26* iterator)
+	internal static unsafe std.PositionIterator* IncrementPositionIterator(std.PositionIterator* iterator)
 	{
 		*(long*)iterator = *(long*)iterator + 24L;
 		return iterator;
 	}
 
-	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* DereferencePosition(std.Block8Part11* iterator)
+	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* DereferencePosition(std.PositionCursor* iterator)
 	{
 		return *(LBIM.GeometryPrimitiveResource.CLBIMPosition**)iterator;
 	}
 
-	internal static unsafe std.Block8Part11* IncrementPositionIterator(std.Block8Part11* iterator)
+	internal static unsafe std.PositionCursor* IncrementPositionIterator(std.PositionCursor* iterator)
 	{
 		*(long*)iterator = *(long*)iterator + 24L;
 		return iterator;
 	}
 
-	internal static unsafe LBIM.ALGORITHM.SGeoUVCoord* DereferenceUv(std.Block8Part02* iterator)
+	internal static unsafe LBIM.ALGORITHM.SGeoUVCoord* DereferenceUv(std.UVIterator* iterator)
 	{
 		return *(LBIM.ALGORITHM.SGeoUVCoord**)iterator;
 	}
 
-	internal static unsafe std.Block8Part02* IncrementUvIterator(std.Block8Part02* iterator)
+	internal static unsafe std.UVIterator* IncrementUvIterator(std.UVIterator* iterator)
 	{
 		*(long*)iterator = *(long*)iterator + 12L;
 		return iterator;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool UvIteratorNotEqual(std.Block8Part02* _Left, std.Block8Part02* _Right)
+	internal static unsafe bool UvIteratorNotEqual(std.UVIterator* _Left, std.UVIterator* _Right)
 	{
 		// Iterators are compared only by address, so two iterators over different buffers compare
 		// equal only when they point at the same byte.
@@ -951,12 +951,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool UvIteratorEqual(std.Block8Part02* _Left, std.Block8Part02* _Right)
+	internal static unsafe bool UvIteratorEqual(std.UVIterator* _Left, std.UVIterator* _Right)
 	{
 		return *(long*)_Left == *(long*)_Right;
 	}
 
-	internal static unsafe void AssignUvNoOp(std.Block8Part02* target, std.Block8Part02* source)
+	internal static unsafe void AssignUvNoOp(std.UVIterator* target, std.UVIterator* source)
 	{
 	}
 
@@ -996,7 +996,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe LBSmartFormat.SLBFTGuid* ParseGuid(LBSmartFormat.SLBFTGuid* guid, std.NativeBlock32* strGuid)
+	internal static unsafe LBSmartFormat.SLBFTGuid* ParseGuid(LBSmartFormat.SLBFTGuid* guid, std.WideString* strGuid)
 	{
 		ConstructGuid(guid, strGuid);
 		return guid;
@@ -1068,7 +1068,7 @@ internal partial class Module1
 		return (void*)stream;
 	}
 
-	internal static unsafe std.Block8Part22* CopyPointerHandle(std.NativeRecord25* source, std.Block8Part22* target)
+	internal static unsafe std.IntCursor* CopyPointerHandle(std.NativeRecord25* source, std.IntCursor* target)
 	{
 		*(long*)target = *(long*)source;
 		return target;

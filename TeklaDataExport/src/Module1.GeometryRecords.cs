@@ -129,11 +129,11 @@ partial class Module1
     }
 
     /// <summary>
-    /// Defined as the negation of EqualCb, so the two can never disagree. Marshalled as a single
+    /// Defined as the negation of IsWideStringEqual, so the two can never disagree. Marshalled as a single
     /// byte.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqualCb(std.NativeBlock32* _Left, std.NativeBlock32* _Right) => !EqualCb(_Left, _Right);
+    internal static unsafe bool IsWideStringNotEqual(std.WideString* _Left, std.WideString* _Right) => !IsWideStringEqual(_Left, _Right);
 
     /// <summary>
     /// Copies one int into *_Ptr. A null destination is ignored rather than written.
@@ -814,7 +814,7 @@ partial class Module1
 
     internal static unsafe a.aal* IdentityAal(a.aal* _Arg) => _Arg;
 
-    internal static unsafe std.NativeBlock32* IdentityCb(std.NativeBlock32* _Arg) => _Arg;
+    internal static unsafe std.WideString* IdentityWideString(std.WideString* _Arg) => _Arg;
 
     internal static unsafe std.abu* IdentityAbu(std.abu* _Arg) => _Arg;
 
@@ -834,7 +834,7 @@ partial class Module1
 
     internal static unsafe std.abv* IdentityAbv(std.abv* _Arg) => _Arg;
 
-    internal static unsafe std.NativeBlock32* IdentityCbAlt(std.NativeBlock32* _Arg) => _Arg;
+    internal static unsafe std.WideString* IdentityWideStringAlt(std.WideString* _Arg) => _Arg;
 
     /// <summary>
     /// Copies [_First, _Last) into raw storage at _Dest and returns the end of what was written.

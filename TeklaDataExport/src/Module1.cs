@@ -123,7 +123,7 @@ internal partial class Module1
     /// <summary>
     /// strDes is not used. Only strSource is reported.
     /// </summary>
-    internal static unsafe void ReportWithMessage(NativeBlock32* strSource, string strDes)
+    internal static unsafe void ReportWithMessage(WideString* strSource, string strDes)
     {
         ReportWithMessage(strSource);
     }
@@ -137,7 +137,7 @@ internal partial class Module1
     /// Self-assignment is skipped because tidying first would release _Right's storage before the
     /// move could read it. The order is: release d's own buffer, then take over _Right's.
     /// </summary>
-    internal static unsafe NativeBlock32* AssignWideString(NativeBlock32* d, NativeBlock32* _Right)
+    internal static unsafe WideString* AssignWideString(WideString* d, WideString* _Right)
     {
         if (d != _Right)
         {
@@ -147,7 +147,7 @@ internal partial class Module1
         return d;
     }
 
-    internal static unsafe void ResetWideString(NativeBlock32* d)
+    internal static unsafe void ResetWideString(WideString* d)
     {
         TidyWideString(d, true, 0ul);
     }
@@ -156,7 +156,7 @@ internal partial class Module1
     /// The self check avoids copying a string onto itself. The range from 0 with length
     /// ulong.MaxValue means the whole of _Right.
     /// </summary>
-    internal static unsafe NativeBlock32* AssignWideStringCopy(NativeBlock32* d, NativeBlock32* _Right)
+    internal static unsafe WideString* AssignWideStringCopy(WideString* d, WideString* _Right)
     {
         if (d != _Right)
         {
@@ -178,12 +178,12 @@ internal partial class Module1
     /// <summary>
     /// Length ulong.MaxValue with offset 0 passes all of _Right.
     /// </summary>
-    internal static unsafe NativeBlock32* AppendWideString(NativeBlock32* d, NativeBlock32* _Right)
+    internal static unsafe WideString* AppendWideString(WideString* d, WideString* _Right)
     {
         return InsertWideString(d, _Right, 0ul, ulong.MaxValue);
     }
 
-    internal static unsafe NativeBlock32* AssignWideStringRange(NativeBlock32* d, NativeBlock32* _Right)
+    internal static unsafe WideString* AssignWideStringRange(WideString* d, WideString* _Right)
     {
         return AssignWideStringRange(d, _Right, 0ul, ulong.MaxValue);
     }
@@ -220,7 +220,7 @@ internal partial class Module1
         delete((void*)_Ptr);
     }
 
-    internal static unsafe NativeBlock32* InsertWideString(NativeBlock32* d, NativeBlock32* _Right)
+    internal static unsafe WideString* InsertWideString(WideString* d, WideString* _Right)
     {
         return InsertWideString(d, _Right, 0ul, ulong.MaxValue);
     }
@@ -270,7 +270,7 @@ internal partial class Module1
     /// This differs by one from the allocator limit of 9223372036854775807. The string keeps its
     /// own ceiling one below what can be allocated.
     /// </summary>
-    internal static unsafe ulong GetWideMaxSize(NativeBlock32* d)
+    internal static unsafe ulong GetWideMaxSize(WideString* d)
     {
         return 9223372036854775806ul;
     }
@@ -417,13 +417,13 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsWideStringNotEqual(NativeBlock32* _Left, char* _Right)
+    internal static unsafe bool IsWideStringNotEqual(WideString* _Left, char* _Right)
     {
         return CompareWideString(_Left, _Right) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsWideStringEqual(NativeBlock32* _Left, char* _Right)
+    internal static unsafe bool IsWideStringEqual(WideString* _Left, char* _Right)
     {
         return CompareWideString(_Left, _Right) == 0;
     }
@@ -433,7 +433,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe NativeBlock32* PassWideString(NativeBlock32* _Arg)
+    internal static unsafe WideString* PassWideString(WideString* _Arg)
     {
         return _Arg;
     }
@@ -528,7 +528,7 @@ internal partial class Module1
         return *(char**)d;
     }
 
-    internal static unsafe NativeBlock32* PassWideStringRef(NativeBlock32* _Arg)
+    internal static unsafe WideString* PassWideStringRef(WideString* _Arg)
     {
         return _Arg;
     }
@@ -701,13 +701,13 @@ internal partial class Module1
     /// Copies only the first 8 bytes, the start pointer, into the iterator. The container argument
     /// is ignored.
     /// </summary>
-    internal static unsafe Block8Part26* CopyIteratorHf(NativeRecord08* d, Block8Part26* t)
+    internal static unsafe PositionIterator* CopyPositionIterator(NativeRecord08* d, PositionIterator* t)
     {
         *(long*)t = *(long*)d;
         return t;
     }
 
-    internal static unsafe Block8Part11* CopyIteratorHa(NativeRecord08* d, Block8Part11* t)
+    internal static unsafe PositionCursor* CopyPositionCursor(NativeRecord08* d, PositionCursor* t)
     {
         *(long*)t = *(long*)d;
         return t;
@@ -765,25 +765,25 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe Block8Part26* InitPositionIterator(Block8Part26* d, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Parg, _Container_base0* _Pvector)
+    internal static unsafe PositionIterator* InitPositionIterator(PositionIterator* d, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Parg, _Container_base0* _Pvector)
     {
         *(LBIM.GeometryPrimitiveResource.CLBIMPosition**)d = _Parg;
         return d;
     }
 
-    internal static unsafe Block8Part11* InitPositionCursor(Block8Part11* d, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Parg, _Container_base0* _Pvector)
+    internal static unsafe PositionCursor* InitPositionCursor(PositionCursor* d, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Parg, _Container_base0* _Pvector)
     {
         *(LBIM.GeometryPrimitiveResource.CLBIMPosition**)d = _Parg;
         return d;
     }
 
-    internal static unsafe Block8Part30* InitIntIterator(Block8Part30* d, int* _Parg, _Container_base0* _Pvector)
+    internal static unsafe IntIterator* InitIntIterator(IntIterator* d, int* _Parg, _Container_base0* _Pvector)
     {
         *(int**)d = _Parg;
         return d;
     }
 
-    internal static unsafe Block8Part22* InitIntCursor(Block8Part22* d, int* _Parg, _Container_base0* _Pvector)
+    internal static unsafe IntCursor* InitIntCursor(IntCursor* d, int* _Parg, _Container_base0* _Pvector)
     {
         *(int**)d = _Parg;
         return d;
@@ -803,7 +803,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe void AssignGeoPipeRange(NativeRecord16* d, LBSmartLbg.SLBLGLbgGeoPipe* A_0, LBSmartLbg.SLBLGLbgGeoPipe* A_1)
+    internal static unsafe void AssignGeoPipeRange(GeoPipeVector* d, LBSmartLbg.SLBLGLbgGeoPipe* A_0, LBSmartLbg.SLBLGLbgGeoPipe* A_1)
     {
     }
 
@@ -844,7 +844,7 @@ internal partial class Module1
         delete((void*)_Ptr);
     }
 
-    internal static unsafe Block8Part30* CopyIntIteratorBase(NativeRecord25* d, Block8Part30* t)
+    internal static unsafe IntIterator* CopyIntIteratorBase(NativeRecord25* d, IntIterator* t)
     {
         *(long*)t = *(long*)d;
         return t;
@@ -884,7 +884,7 @@ internal partial class Module1
         delete((void*)_Ptr);
     }
 
-    internal static unsafe ulong GetGeoPipeMaxSize(NativeRecord16* d)
+    internal static unsafe ulong GetGeoPipeMaxSize(GeoPipeVector* d)
     {
         // Matches the 40-byte pipe limit, ulong.MaxValue / 40.
         return 461168601842738790ul;
@@ -974,20 +974,20 @@ internal partial class Module1
     /// by 72 bytes, and a negative offset moves it backwards.
     /// </summary>
     [SpecialName]
-    internal static unsafe Block8Part26* OffsetPositionIterator(Block8Part26* d, long _Off)
+    internal static unsafe PositionIterator* OffsetPositionIterator(PositionIterator* d, long _Off)
     {
         *(long*)d = *(long*)d + _Off * 24L;
         return d;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsPositionCursorEqual(Block8Part11* d, Block8Part11* _Right)
+    internal static unsafe bool IsPositionCursorEqual(PositionCursor* d, PositionCursor* _Right)
     {
         return *(long*)d == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsPositionCursorNotEqual(Block8Part11* d, Block8Part11* _Right)
+    internal static unsafe bool IsPositionCursorNotEqual(PositionCursor* d, PositionCursor* _Right)
     {
         return *(long*)d != *(long*)_Right;
     }
@@ -996,20 +996,20 @@ internal partial class Module1
     /// Steps the stored address by 4-byte ints. An offset of 2 moves it by 8 bytes.
     /// </summary>
     [SpecialName]
-    internal static unsafe Block8Part30* OffsetIntIterator(Block8Part30* d, long _Off)
+    internal static unsafe IntIterator* OffsetIntIterator(IntIterator* d, long _Off)
     {
         *(long*)d = *(long*)d + _Off * 4L;
         return d;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsIntCursorEqual(Block8Part22* d, Block8Part22* _Right)
+    internal static unsafe bool IsIntCursorEqual(IntCursor* d, IntCursor* _Right)
     {
         return *(long*)d == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsIntCursorNotEqual(Block8Part22* d, Block8Part22* _Right)
+    internal static unsafe bool IsIntCursorNotEqual(IntCursor* d, IntCursor* _Right)
     {
         return *(long*)d != *(long*)_Right;
     }
@@ -1123,24 +1123,24 @@ internal partial class Module1
     /// buffer.
     /// </summary>
     [SpecialName]
-    internal static unsafe Block8Part11* OffsetPositionCursor(Block8Part11* d, long _Off)
+    internal static unsafe PositionCursor* OffsetPositionCursor(PositionCursor* d, long _Off)
     {
         *(long*)d = *(long*)d + _Off * 24L;
         return d;
     }
 
-    internal static unsafe void AssignPositionCursor(Block8Part11* d, Block8Part11* A_0)
+    internal static unsafe void AssignPositionCursor(PositionCursor* d, PositionCursor* A_0)
     {
     }
 
     [SpecialName]
-    internal static unsafe Block8Part22* OffsetIntCursor(Block8Part22* d, long _Off)
+    internal static unsafe IntCursor* OffsetIntCursor(IntCursor* d, long _Off)
     {
         *(long*)d = *(long*)d + _Off * 4L;
         return d;
     }
 
-    internal static unsafe void AssignIntCursor(Block8Part22* d, Block8Part22* A_0)
+    internal static unsafe void AssignIntCursor(IntCursor* d, IntCursor* A_0)
     {
     }
 

@@ -74,7 +74,7 @@ namespace std
     public struct Block24Part16 { }
     public struct Block24Part24 { }
     public struct Block24Part33 { }
-    public struct Block8Part02 { }
+    public struct UVIterator { }
     public struct Block8Part03 { }
     public struct Block8Part04 { }
     public struct Block8Part05 { }
@@ -83,7 +83,7 @@ namespace std
     public struct Block8Part08 { }
     public struct Block8Part09 { }
     public struct Block8Part10 { }
-    public struct Block8Part11 { }
+    public struct PositionCursor { }
     public struct Block8Part12 { }
     public struct Block8Part15 { }
     public struct Block8Part16 { }
@@ -92,12 +92,12 @@ namespace std
     public struct Block8Part19 { }
     public struct Block8Part20 { }
     public struct Block8Part21 { }
-    public struct Block8Part22 { }
+    public struct IntCursor { }
     public struct Block8Part23 { }
     public struct Block8Part24 { }
     public struct Block8Part25 { }
-    public struct Block8Part26 { }
-    public struct Block8Part30 { }
+    public struct PositionIterator { }
+    public struct IntIterator { }
     public struct BoolWrapper { }
     public struct ByteAllocator { }
     public struct CursorBase { }
@@ -108,7 +108,7 @@ namespace std
     public struct IntVectorBuffer { }
     public struct NarrowAllocator { }
     public struct NarrowAllocatorSource { }
-    public struct NativeBlock32 { }
+    public struct WideString { }
     public struct NativeRecord01 { }
     public struct NativeRecord02 { }
     public struct NativeRecord04 { }
@@ -117,7 +117,7 @@ namespace std
     public struct NativeRecord09 { }
     public struct NativeRecord12 { }
     public struct NativeRecord15 { }
-    public struct NativeRecord16 { }
+    public struct GeoPipeVector { }
     public struct NativeRecord19 { }
     public struct NativeRecord25 { }
     public struct NativeRecord27 { }
@@ -315,11 +315,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReportWithMessage(std.NativeBlock32* strSource)
+    internal static unsafe void ReportWithMessage(std.WideString* strSource)
     {
     }
 
-    internal static unsafe void TidyWideString(std.NativeBlock32* _This, bool _Built, ulong _Newsize)
+    internal static unsafe void TidyWideString(std.WideString* _This, bool _Built, ulong _Newsize)
     {
     }
 
@@ -327,26 +327,26 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void MoveWideString(std.NativeBlock32* _This, std.NativeBlock32* _Right)
+    internal static unsafe void MoveWideString(std.WideString* _This, std.WideString* _Right)
     {
     }
 
-    internal static unsafe std.NativeBlock32* AssignWideStringRange(std.NativeBlock32* _This, std.NativeBlock32* _Right, ulong _Roff, ulong _Count)
-    {
-        return _This;
-    }
-
-    internal static unsafe std.NativeBlock32* InsertWideString(std.NativeBlock32* _This, std.NativeBlock32* _Right, ulong _Roff, ulong _Count)
+    internal static unsafe std.WideString* AssignWideStringRange(std.WideString* _This, std.WideString* _Right, ulong _Roff, ulong _Count)
     {
         return _This;
     }
 
-    internal static unsafe int CompareWideString(std.NativeBlock32* _Left, char* _Right)
+    internal static unsafe std.WideString* InsertWideString(std.WideString* _This, std.WideString* _Right, ulong _Roff, ulong _Count)
+    {
+        return _This;
+    }
+
+    internal static unsafe int CompareWideString(std.WideString* _Left, char* _Right)
     {
         return 0;
     }
 
-    internal static unsafe bool EqualCb(std.NativeBlock32* _Left, std.NativeBlock32* _Right)
+    internal static unsafe bool IsWideStringEqual(std.WideString* _Left, std.WideString* _Right)
     {
         return false;
     }
@@ -448,7 +448,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ConstructGuid(LBSmartFormat.SLBFTGuid* _This, std.NativeBlock32* strGuid)
+    internal static unsafe void ConstructGuid(LBSmartFormat.SLBFTGuid* _This, std.WideString* strGuid)
     {
     }
 
