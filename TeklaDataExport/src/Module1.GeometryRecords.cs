@@ -798,7 +798,7 @@ partial class Module1
 
     internal static unsafe std.ur* ReturnFirstUr(std.ur* d, std.ur* _Al) => d;
 
-    internal static unsafe std.lf* ReturnSecondLfAlt(std.jy* d, std.lf* t) => t;
+    internal static unsafe std.lf* ReturnSecondLf(std.jy* d, std.lf* t) => t;
 
     internal static unsafe std.ur* ReturnSecondUr(std.ur* d, std.ur* t) => t;
 
@@ -852,7 +852,7 @@ partial class Module1
     /// <summary>
     /// Same as AssignIntPtr. The allocator argument is unused.
     /// </summary>
-    internal static unsafe void AssignIntPtrAlt(std.IntVector* _Al, int* _Ptr, int* _V0)
+    internal static unsafe void AssignIntPtr(std.IntVector* _Al, int* _Ptr, int* _V0)
     {
         if ((long)(_Ptr) != 0L)
             *_Ptr = *_V0;
@@ -936,7 +936,7 @@ partial class Module1
     /// Same as ConstructMeshAt but keyed to a different allocator type. The order is the same:
     /// copy, then mark success, and clean up only when unmarked.
     /// </summary>
-    internal static unsafe void ConstructMeshAtAlt(std.me* _Al, LBIM.GeometryModelResource.CLBIMMesh* _Ptr, LBIM.GeometryModelResource.CLBIMMesh* _V0)
+    internal static unsafe void ConstructMeshAt(std.me* _Al, LBIM.GeometryModelResource.CLBIMMesh* _Ptr, LBIM.GeometryModelResource.CLBIMMesh* _V0)
     {
         LBIM.GeometryModelResource.CLBIMMesh* d = _Ptr;
         bool t = false;
@@ -974,7 +974,7 @@ partial class Module1
     /// <summary>
     /// Same guarded copy as ConstructGeoTextAt, for a different allocator type.
     /// </summary>
-    internal static unsafe void ConstructGeoTextAtThird(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
+    internal static unsafe void ConstructGeoTextAt(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoText* d = _Ptr;
         bool t = false;
@@ -1040,7 +1040,7 @@ partial class Module1
     /// <summary>
     /// Same guarded copy as ConstructGeoRelIncludeAt, for a different allocator type.
     /// </summary>
-    internal static unsafe void ConstructGeoRelIncludeAtThird(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
+    internal static unsafe void ConstructGeoRelIncludeAt(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoRelInclude* d = _Ptr;
         bool t = false;
@@ -1099,7 +1099,7 @@ partial class Module1
     /// <summary>
     /// Same guarded copy as ConstructCompGeoAt, for a different allocator type.
     /// </summary>
-    internal static unsafe void ConstructCompGeoAtThird(std.nf* _Al, LBSmartLbg.SLBLGLbgCompGeo* _Ptr, LBSmartLbg.SLBLGLbgCompGeo* _V0)
+    internal static unsafe void ConstructCompGeoAt(std.nf* _Al, LBSmartLbg.SLBLGLbgCompGeo* _Ptr, LBSmartLbg.SLBLGLbgCompGeo* _V0)
     {
         LBSmartLbg.SLBLGLbgCompGeo* d = _Ptr;
         bool t = false;
