@@ -23,7 +23,7 @@ partial class Module1
     internal static unsafe std.vy* InitHeadNode(std.vy* d, std.rk* _Pnode, std.Block16Part07* _Plist)
     {
         *(long*)(d) = (long)(_Pnode);
-        return (std.vy*)(d);
+        return d;
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.lh*)(0L);
             }
-            t = (void*)(@new(_Count * 96UL));
+            t = @new(_Count * 96UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -71,7 +71,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.rk*)(0L);
             }
-            t = (void*)(@new(_Count * 168UL));
+            t = @new(_Count * 168UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -95,7 +95,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.lh*)(0L);
             }
-            t = (void*)(@new(_Count * 96UL));
+            t = @new(_Count * 96UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -118,7 +118,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.rk*)(0L);
             }
-            t = (void*)(@new(_Count * 168UL));
+            t = @new(_Count * 168UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -364,7 +364,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (char**)(0L);
             }
-            d = (void*)(@new(_Count * 8UL));
+            d = @new(_Count * 8UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -402,7 +402,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoImageStream*)(0L);
             }
-            d = (void*)(@new(_Count * 112UL));
+            d = @new(_Count * 112UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -424,7 +424,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryModelResource.CLBIMVisualShell*)(0L);
             }
-            d = (void*)(@new(_Count * 24UL));
+            d = @new(_Count * 24UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -444,7 +444,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoTrangle*)(0L);
             }
-            d = (void*)(@new(_Count * 120UL));
+            d = @new(_Count * 120UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -464,7 +464,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMLineSegment*)(0L);
             }
-            d = (void*)(@new(_Count * 56UL));
+            d = @new(_Count * 56UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -485,7 +485,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMBoundArc*)(0L);
             }
-            d = (void*)(@new(_Count * 16UL));
+            d = @new(_Count * 16UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -505,7 +505,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMPolyline3D*)(0L);
             }
-            d = (void*)(@new(_Count * 24UL));
+            d = @new(_Count * 24UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -525,7 +525,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMCircle*)(0L);
             }
-            d = (void*)(@new(_Count * 16UL));
+            d = @new(_Count * 16UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -545,7 +545,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryModelResource.CLBIMMesh*)(0L);
             }
-            d = (void*)(@new(_Count * 16UL));
+            d = @new(_Count * 16UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -565,7 +565,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryModelResource.CLBIMVisualPolyFaceMesh*)(0L);
             }
-            d = (void*)(@new(_Count * 56UL));
+            d = @new(_Count * 56UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -585,7 +585,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoText*)(0L);
             }
-            d = (void*)(@new(_Count * 144UL));
+            d = @new(_Count * 144UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -605,7 +605,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoImage*)(0L);
             }
-            d = (void*)(@new(_Count * 160UL));
+            d = @new(_Count * 160UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -625,7 +625,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoRelInclude*)(0L);
             }
-            d = (void*)(@new(_Count * 144UL));
+            d = @new(_Count * 144UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -648,7 +648,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.re*)(0L);
             }
-            d = (void*)(@new(_Count * 752UL));
+            d = @new(_Count * 752UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -670,7 +670,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgFenQu*)(0L);
             }
-            d = (void*)(@new(_Count * 112UL));
+            d = @new(_Count * 112UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -691,7 +691,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgCompGeo*)(0L);
             }
-            d = (void*)(@new(_Count * 416UL));
+            d = @new(_Count * 416UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -757,7 +757,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.lh*)(0L);
             }
-            d = (void*)(@new(_Count * 96UL));
+            d = @new(_Count * 96UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -777,7 +777,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.rk*)(0L);
             }
-            d = (void*)(@new(_Count * 168UL));
+            d = @new(_Count * 168UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
