@@ -995,7 +995,7 @@ partial class Module1
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoText* IdentityGeoTextAlt2(LBSmartLbg.SLBLGLbgGeoText* _Arg) => _Arg;
 
-    internal static unsafe void ConstructGeoTextAtFourth(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
+    internal static unsafe void ConstructGeoTextAtAlt(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoText* d = _Ptr;
         bool t = false;
@@ -1061,7 +1061,7 @@ partial class Module1
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoRelInclude* IdentityGeoRelIncludeAlt2(LBSmartLbg.SLBLGLbgGeoRelInclude* _Arg) => _Arg;
 
-    internal static unsafe void ConstructGeoRelIncludeAtFourth(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
+    internal static unsafe void ConstructGeoRelIncludeAtAlt(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoRelInclude* d = _Ptr;
         bool t = false;
