@@ -23,7 +23,7 @@ partial class Module1
     internal static unsafe std.vy* InitHeadNode(std.vy* d, std.rk* _Pnode, std.Block16Part07* _Plist)
     {
         *(long*)(d) = (long)(_Pnode);
-        return (std.vy*)(d);
+        return d;
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.lh*)(0L);
             }
-            t = (void*)(@new(_Count * 96UL));
+            t = @new(_Count * 96UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -71,7 +71,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.rk*)(0L);
             }
-            t = (void*)(@new(_Count * 168UL));
+            t = @new(_Count * 168UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -95,7 +95,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.lh*)(0L);
             }
-            t = (void*)(@new(_Count * 96UL));
+            t = @new(_Count * 96UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -118,7 +118,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.rk*)(0L);
             }
-            t = (void*)(@new(_Count * 168UL));
+            t = @new(_Count * 168UL);
             if ((long)(t) == 0L)
             {
                 ThrowBadAlloc();
@@ -129,11 +129,11 @@ partial class Module1
     }
 
     /// <summary>
-    /// Defined as the negation of EqualCb, so the two can never disagree. Marshalled as a single
+    /// Defined as the negation of IsWideStringEqual, so the two can never disagree. Marshalled as a single
     /// byte.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqualCb(std.NativeBlock32* _Left, std.NativeBlock32* _Right) => !EqualCb(_Left, _Right);
+    internal static unsafe bool IsWideStringNotEqual(std.WideString* _Left, std.WideString* _Right) => !IsWideStringEqual(_Left, _Right);
 
     /// <summary>
     /// Copies one int into *_Ptr. A null destination is ignored rather than written.
@@ -364,7 +364,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (char**)(0L);
             }
-            d = (void*)(@new(_Count * 8UL));
+            d = @new(_Count * 8UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -402,7 +402,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoImageStream*)(0L);
             }
-            d = (void*)(@new(_Count * 112UL));
+            d = @new(_Count * 112UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -424,7 +424,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryModelResource.CLBIMVisualShell*)(0L);
             }
-            d = (void*)(@new(_Count * 24UL));
+            d = @new(_Count * 24UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -444,7 +444,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoTrangle*)(0L);
             }
-            d = (void*)(@new(_Count * 120UL));
+            d = @new(_Count * 120UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -464,7 +464,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMLineSegment*)(0L);
             }
-            d = (void*)(@new(_Count * 56UL));
+            d = @new(_Count * 56UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -485,7 +485,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMBoundArc*)(0L);
             }
-            d = (void*)(@new(_Count * 16UL));
+            d = @new(_Count * 16UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -505,7 +505,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMPolyline3D*)(0L);
             }
-            d = (void*)(@new(_Count * 24UL));
+            d = @new(_Count * 24UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -525,7 +525,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryPrimitiveResource.CLBIMCircle*)(0L);
             }
-            d = (void*)(@new(_Count * 16UL));
+            d = @new(_Count * 16UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -545,7 +545,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryModelResource.CLBIMMesh*)(0L);
             }
-            d = (void*)(@new(_Count * 16UL));
+            d = @new(_Count * 16UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -565,7 +565,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBIM.GeometryModelResource.CLBIMVisualPolyFaceMesh*)(0L);
             }
-            d = (void*)(@new(_Count * 56UL));
+            d = @new(_Count * 56UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -585,7 +585,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoText*)(0L);
             }
-            d = (void*)(@new(_Count * 144UL));
+            d = @new(_Count * 144UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -605,7 +605,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoImage*)(0L);
             }
-            d = (void*)(@new(_Count * 160UL));
+            d = @new(_Count * 160UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -625,7 +625,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgGeoRelInclude*)(0L);
             }
-            d = (void*)(@new(_Count * 144UL));
+            d = @new(_Count * 144UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -648,7 +648,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.re*)(0L);
             }
-            d = (void*)(@new(_Count * 752UL));
+            d = @new(_Count * 752UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -670,7 +670,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgFenQu*)(0L);
             }
-            d = (void*)(@new(_Count * 112UL));
+            d = @new(_Count * 112UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -691,7 +691,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (LBSmartLbg.SLBLGLbgCompGeo*)(0L);
             }
-            d = (void*)(@new(_Count * 416UL));
+            d = @new(_Count * 416UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -757,7 +757,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.lh*)(0L);
             }
-            d = (void*)(@new(_Count * 96UL));
+            d = @new(_Count * 96UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -777,7 +777,7 @@ partial class Module1
                 ThrowBadAlloc();
                 return (std.rk*)(0L);
             }
-            d = (void*)(@new(_Count * 168UL));
+            d = @new(_Count * 168UL);
             if ((long)(d) == 0L)
             {
                 ThrowBadAlloc();
@@ -798,7 +798,7 @@ partial class Module1
 
     internal static unsafe std.ur* ReturnFirstUr(std.ur* d, std.ur* _Al) => d;
 
-    internal static unsafe std.lf* ReturnSecondLfAlt(std.jy* d, std.lf* t) => t;
+    internal static unsafe std.lf* ReturnSecondLf(std.jy* d, std.lf* t) => t;
 
     internal static unsafe std.ur* ReturnSecondUr(std.ur* d, std.ur* t) => t;
 
@@ -814,7 +814,7 @@ partial class Module1
 
     internal static unsafe a.aal* IdentityAal(a.aal* _Arg) => _Arg;
 
-    internal static unsafe std.NativeBlock32* IdentityCb(std.NativeBlock32* _Arg) => _Arg;
+    internal static unsafe std.WideString* IdentityWideString(std.WideString* _Arg) => _Arg;
 
     internal static unsafe std.abu* IdentityAbu(std.abu* _Arg) => _Arg;
 
@@ -834,7 +834,7 @@ partial class Module1
 
     internal static unsafe std.abv* IdentityAbv(std.abv* _Arg) => _Arg;
 
-    internal static unsafe std.NativeBlock32* IdentityCbAlt(std.NativeBlock32* _Arg) => _Arg;
+    internal static unsafe std.WideString* IdentityWideStringAlt(std.WideString* _Arg) => _Arg;
 
     /// <summary>
     /// Copies [_First, _Last) into raw storage at _Dest and returns the end of what was written.
@@ -852,7 +852,7 @@ partial class Module1
     /// <summary>
     /// Same as AssignIntPtr. The allocator argument is unused.
     /// </summary>
-    internal static unsafe void AssignIntPtrAlt(std.IntVector* _Al, int* _Ptr, int* _V0)
+    internal static unsafe void AssignIntPtr(std.IntVector* _Al, int* _Ptr, int* _V0)
     {
         if ((long)(_Ptr) != 0L)
             *_Ptr = *_V0;
@@ -936,7 +936,7 @@ partial class Module1
     /// Same as ConstructMeshAt but keyed to a different allocator type. The order is the same:
     /// copy, then mark success, and clean up only when unmarked.
     /// </summary>
-    internal static unsafe void ConstructMeshAtAlt(std.me* _Al, LBIM.GeometryModelResource.CLBIMMesh* _Ptr, LBIM.GeometryModelResource.CLBIMMesh* _V0)
+    internal static unsafe void ConstructMeshAt(std.me* _Al, LBIM.GeometryModelResource.CLBIMMesh* _Ptr, LBIM.GeometryModelResource.CLBIMMesh* _V0)
     {
         LBIM.GeometryModelResource.CLBIMMesh* d = _Ptr;
         bool t = false;
@@ -974,7 +974,7 @@ partial class Module1
     /// <summary>
     /// Same guarded copy as ConstructGeoTextAt, for a different allocator type.
     /// </summary>
-    internal static unsafe void ConstructGeoTextAtThird(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
+    internal static unsafe void ConstructGeoTextAt(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoText* d = _Ptr;
         bool t = false;
@@ -995,7 +995,7 @@ partial class Module1
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoText* IdentityGeoTextAlt2(LBSmartLbg.SLBLGLbgGeoText* _Arg) => _Arg;
 
-    internal static unsafe void ConstructGeoTextAtFourth(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
+    internal static unsafe void ConstructGeoTextAtAlt(std.ml* _Al, LBSmartLbg.SLBLGLbgGeoText* _Ptr, LBSmartLbg.SLBLGLbgGeoText* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoText* d = _Ptr;
         bool t = false;
@@ -1040,7 +1040,7 @@ partial class Module1
     /// <summary>
     /// Same guarded copy as ConstructGeoRelIncludeAt, for a different allocator type.
     /// </summary>
-    internal static unsafe void ConstructGeoRelIncludeAtThird(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
+    internal static unsafe void ConstructGeoRelIncludeAt(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoRelInclude* d = _Ptr;
         bool t = false;
@@ -1061,7 +1061,7 @@ partial class Module1
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoRelInclude* IdentityGeoRelIncludeAlt2(LBSmartLbg.SLBLGLbgGeoRelInclude* _Arg) => _Arg;
 
-    internal static unsafe void ConstructGeoRelIncludeAtFourth(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
+    internal static unsafe void ConstructGeoRelIncludeAtAlt(std.mu* _Al, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* _V0)
     {
         LBSmartLbg.SLBLGLbgGeoRelInclude* d = _Ptr;
         bool t = false;
@@ -1099,7 +1099,7 @@ partial class Module1
     /// <summary>
     /// Same guarded copy as ConstructCompGeoAt, for a different allocator type.
     /// </summary>
-    internal static unsafe void ConstructCompGeoAtThird(std.nf* _Al, LBSmartLbg.SLBLGLbgCompGeo* _Ptr, LBSmartLbg.SLBLGLbgCompGeo* _V0)
+    internal static unsafe void ConstructCompGeoAt(std.nf* _Al, LBSmartLbg.SLBLGLbgCompGeo* _Ptr, LBSmartLbg.SLBLGLbgCompGeo* _V0)
     {
         LBSmartLbg.SLBLGLbgCompGeo* d = _Ptr;
         bool t = false;
