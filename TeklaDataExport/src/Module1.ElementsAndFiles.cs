@@ -798,10 +798,9 @@ internal partial class Module1
 		return (*(long*)_Left - *(long*)_Right) / 24L;
 	}
 
-	internal static unsafe long ShellIteratorDistance(std.PositionCursor* _Left, std.PositionCursor* _Right)
+	internal static unsafe long PositionCursorDistance(std.PositionCursor* _Left, std.PositionCursor* _Right)
 	{
-		// The divisor is 24 bytes, the position stride, not the 16-byte shell size used by
-		// AllocateShells.
+		// The divisor is 24 bytes, the position stride.
 		return (*(long*)_Left - *(long*)_Right) / 24L;
 	}
 

@@ -829,7 +829,7 @@ internal partial class Module1
     /// <summary>
     /// Matches the 24-byte position limit, ulong.MaxValue / 24.
     /// </summary>
-    internal static unsafe ulong GetPipeMaxSize(NativeRecord08* d)
+    internal static unsafe ulong GetPositionMaxSize(NativeRecord08* d)
     {
         return 768614336404564650ul;
     }

@@ -1,4 +1,4 @@
-// Stands in for the native runtime and libraries that Module1's decompiled glue calls (the C++
+// Stands in for the native runtime and libraries that Module1's glue calls (the C++
 // runtime, LBIM, LBSmartLbg, LBSmartFormat): opaque declarations and plain functions, so that the
 // glue compiles. No job of the program runs through it.
 
