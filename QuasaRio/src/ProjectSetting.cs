@@ -20,10 +20,6 @@ namespace QuasaRio
         /// </summary>
         public bool m_IsValid = true;
         /// <summary>
-        /// Converts millimetres to metres: 3000 mm * 0.001 = 3.000 m.
-        /// </summary>
-        private const double MM_TO_M = 0.001;
-        /// <summary>
         /// Bottom elevation of floor "1" as last drawn into the grid; UpdateFloorData measures the
         /// user's edit against it.
         /// </summary>
@@ -312,8 +308,8 @@ namespace QuasaRio
             TeklaFloorInfo.Refresh();
             
             // Shown in metres to three decimals: -450 mm to 12000 mm reads "-0.450 - 12.000 (m)".
-            ProjElevationlabel.Text = (dMinBottomElevation * MM_TO_M).ToString("F3")
-                                    + " - " + (dMaxTopElevation * MM_TO_M).ToString("F3") + " (m)";
+            ProjElevationlabel.Text = (dMinBottomElevation * CTeklaDataManager.MM_TO_M).ToString("F3")
+                                    + " - " + (dMaxTopElevation * CTeklaDataManager.MM_TO_M).ToString("F3") + " (m)";
         }
 
 
